@@ -7,10 +7,7 @@ public class ComponentPanelController : MonoBehaviour
     public Button ability;
     public GameObject subPanel;
     public Button addAbilityButton;
-    /// <summary>
-    /// Never assigned here, so it stays 0 unless set elsewhere.
-    /// </summary>
-    int maxAbilities;
+    [SerializeField] int maxAbilities;
 
     [Header("Ability Formattor")]
     public Button abilityFormatter;

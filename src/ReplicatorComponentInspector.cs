@@ -2,7 +2,6 @@ using System;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-using static EnumHolder;
 
 /// <summary>
 /// Inspector panel that binds the sliders and pixel fields to one image replicator.

@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// scripting graphs reach only through reflection at run time.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		// UnityEngine.Animations.LookAtConstraint
 		[Preserve]

@@ -20,7 +20,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// only through reflection.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 		/// <summary>
 		/// Keeps Scene's != operator and the matching invoker instantiation in the build. The body

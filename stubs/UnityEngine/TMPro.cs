@@ -1,0 +1,45 @@
+// Stand-in for TextMeshPro (TMPro): texts, the input field and the dropdown as data.
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.UI;
+
+namespace TMPro
+{
+    public class TMP_Text : Graphic
+    {
+        public string text { get; set; } = "";
+    }
+
+    public class TextMeshProUGUI : TMP_Text { }
+
+    public class TMP_InputField : Selectable
+    {
+        [Serializable] public class SubmitEvent : UnityEvent<string> { }
+        public string text { get; set; } = "";
+        public SubmitEvent onEndEdit { get; set; } = new SubmitEvent();
+    }
+
+    public class TMP_Dropdown : Selectable
+    {
+        [Serializable] public class DropdownEvent : UnityEvent<int> { }
+        [Serializable] public class OptionData { public string text; public OptionData(string text) { this.text = text; } }
+        public DropdownEvent onValueChanged { get; set; } = new DropdownEvent();
+        public List<OptionData> options { get; set; } = new List<OptionData>();
+        int current;
+        public int value
+        {
+            get => current;
+            set
+            {
+                var v = Math.Max(0, Math.Min(value, options.Count - 1));
+                if (v == current) return;
+                current = v;
+                onValueChanged.Invoke(v);
+            }
+        }
+        public void ClearOptions() { options.Clear(); current = 0; }
+        public void AddOptions(List<string> texts) { foreach (var t in texts) options.Add(new OptionData(t)); }
+    }
+}
