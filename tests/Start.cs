@@ -1,3 +1,5 @@
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 using System;
 using System.Diagnostics;
 using System.IO;
