@@ -87,13 +87,6 @@ public class ES3Type_float : ES3Type
     public ES3Type_float() : base(typeof(float)) { instance = this; }
 }
 
-public class ES3Type_string : ES3Type
-{
-    static ES3Type instance;
-    public static ES3Type Instance { get { ES3TypeMgr.Init(); return instance; } }
-    public ES3Type_string() : base(typeof(string)) { instance = this; }
-}
-
 public class ES3Type_Vector2 : ES3Type
 {
     static ES3Type instance;
