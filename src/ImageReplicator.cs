@@ -157,11 +157,9 @@ public class ImageReplicator : MonoBehaviour
             byte r = pixelBytes[i + 2];
             byte a = pixelBytes[i + 3];
 
-            colors[colorIndex] = new Color32(r, g, b, a);
+            colors[(height - 1 - colorIndex / width) * width + colorIndex % width] = new Color32(r, g, b, a);
         }
 
-        // GDI rows run top to bottom but Unity textures run bottom to top, so the image as written
-        // is flipped vertically.
         texture2D.SetPixels32(colors);
         texture2D.Apply();
 
