@@ -34,6 +34,7 @@ public class ProfileController : MonoBehaviour
     {
         // Returns full paths for every file in the folder, not only save files.
         profileNames = Directory.GetFiles(Application.persistentDataPath, "*").ToList<string>();
+        profiles.Clear();
         if(profileNames.Count == 0)
         {
             // With no files present the autosave path falls back to the first profile name.
@@ -44,24 +45,42 @@ public class ProfileController : MonoBehaviour
             //Create file info and add to files
             profiles.Add(new FileInfo(file));
         }
+        profileSelector.ClearOptions();
+        profileSelector.AddOptions(profiles.Select(profile => profile.Name).ToList());
     }
 
     public void LoadProfile()
     {
+        ES3AutoSaveMgr.Current.settings.path = profiles[profileSelector.value].Name;
+        ES3AutoSaveMgr.Current.Load();
     }
 
     public void CreateNewProfile()
     {
+        ES3AutoSaveMgr.Current.settings.path = NewProfileName();
+        SaveProfile();
     }
 
     public void CopyProfile()
     {
         string DataPath = Path.Combine(Application.persistentDataPath, ES3AutoSaveMgr.Current.settings.path);
+        File.Copy(DataPath, Path.Combine(Application.persistentDataPath, NewProfileName()));
+        LoadProfileFileNames();
     }
 
     public void SaveProfile()
     {
+        ES3AutoSaveMgr.Current.Save();
+        LoadProfileFileNames();
+    }
 
+    /// <summary>The lowest free profile file name: Profile1Data.es3, Profile2Data.es3 and so on.</summary>
+    string NewProfileName()
+    {
+        int n = 1;
+        while (File.Exists(Path.Combine(Application.persistentDataPath, "Profile" + n + "Data.es3")))
+            n++;
+        return "Profile" + n + "Data.es3";
     }
 
     public bool RenameProfile(string newName, out string Message)
@@ -85,9 +104,8 @@ public class ProfileController : MonoBehaviour
 
         currentPath = Path.Combine(Application.persistentDataPath, newName);
 
-        // Moves the current autosave file; the autosave path setting still names the old file
-        // afterwards.
         fileInfo.MoveTo(currentPath);
+        ES3AutoSaveMgr.Current.settings.path = newName;
         Message = "Success";
 
         return true;
@@ -95,6 +113,7 @@ public class ProfileController : MonoBehaviour
 
     public void DeleteProfile()
     {
-
+        File.Delete(Path.Combine(Application.persistentDataPath, ES3AutoSaveMgr.Current.settings.path));
+        LoadProfileFileNames();
     }
 }
