@@ -1,9 +1,9 @@
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
-
 using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
 /// Runs the start (player/) as a child process with commands on stdin, on its own temp data
