@@ -177,6 +177,10 @@ public static class Program
                 case CanvasGroup g: sb.Append($" alpha={g.alpha.ToString(CultureInfo.InvariantCulture)}"); break;
                 case BoxCollider2D b: sb.Append($" collider{(b.enabled ? "" : "(off)")} size={b.size}"); break;
                 case Outline o: sb.Append($" outline={(o.enabled ? "on" : "off")}"); break;
+                case MainMenuButton m: sb.Append($" sizeScalar={m.SizeScalar.ToString(CultureInfo.InvariantCulture)} lockMovement={m.lockMovement}"); break;
+                case AppSettings a: sb.Append($" targetFrameRate={Application.targetFrameRate} vSync={a.VSyncEnabled} autoQuit={AppSettings.AutoQuit}"); break;
+                case ComponentData d: sb.Append($" abilities=[{string.Join(", ", d.abilities.Select(x => x.Name))}]"); break;
+                case MapOverlay m: sb.Append($" movement={(m.AllowMovement ? "on" : "off")} scale={m.Overlay.transform.localScale.x.ToString(CultureInfo.InvariantCulture)}"); break;
             }
         }
         Console.Out.WriteLine(sb.ToString());
