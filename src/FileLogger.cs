@@ -100,8 +100,7 @@ public class FileLogger
             }
 
             if (logOptions.format == FileLogOptions.TimeFormat.AmPm) {
-                // The hh pattern has no AM/PM designator, so 13:05:00 is written as 01:05:00.
-                time += dateTime.ToString("hh:mm:ss");
+                time += dateTime.ToString("hh:mm:ss tt");
             }
             else {
                 time = dateTime.ToString("HH:mm:ss");

@@ -44,5 +44,18 @@ public class ImageRow : MonoBehaviour
     }
     private void BuildImages()
     {
+        for (int i = 0; i < mapBuilder.ImageCount(); i++)
+        {
+            string path = MapBuilder.assetPath + $"/{mapBuilder.MapLevel}/{i}/{row}.png";
+            Image image = Instantiate(imagePrefab, transform).GetComponent<Image>();
+            if (System.IO.File.Exists(path))
+            {
+                Texture2D texture = new Texture2D(2, 2);
+                texture.LoadImage(System.IO.File.ReadAllBytes(path));
+                image.sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(0.5f, 0.5f));
+            }
+            rowImageData[i] = path;
+            images.Add(image);
+        }
     }
 }
