@@ -1,9 +1,9 @@
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
-
 using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
 /// Runs the start (player/) as a child process with commands on stdin, on its own temp data
@@ -19,8 +19,11 @@ public sealed class Start
 
     static string PlayerExe => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Player.exe");
 
-    /// <summary>Runs the start once with these command lines; returns its stdout.</summary>
-    public string Run(params string[] commands)
+    /// <summary>
+    /// Runs the start once with these command lines; an Action among them runs between the lines
+    /// (to wait, or act on the running start). Returns its stdout.
+    /// </summary>
+    public string Run(params object[] commands)
     {
         var info = new ProcessStartInfo("mono", "\"" + PlayerExe + "\"")
         {
@@ -34,9 +37,15 @@ public sealed class Start
         info.EnvironmentVariables["UNITY_DATA_PATH"] = DataPath;
         using var process = Process.Start(info);
         var stderr = process.StandardError.ReadToEndAsync();
-        process.StandardInput.Write(string.Join("\n", commands) + "\n");
-        process.StandardInput.Close();
-        Output = process.StandardOutput.ReadToEnd();
+        var stdout = process.StandardOutput.ReadToEndAsync();
+        foreach (var command in commands)
+        {
+            if (command is Action between) between();
+            else try { process.StandardInput.Write(command + "\n"); process.StandardInput.Flush(); }
+                catch (IOException) { }  // the start has quit by itself
+        }
+        try { process.StandardInput.Close(); } catch (IOException) { }
+        Output = stdout.Result;
         if (!process.WaitForExit(60000)) process.Kill();
         Errors = stderr.Result;
         return Output;
