@@ -177,6 +177,10 @@ public static class Program
                 case CanvasGroup g: sb.Append($" alpha={g.alpha.ToString(CultureInfo.InvariantCulture)}"); break;
                 case BoxCollider2D b: sb.Append($" collider{(b.enabled ? "" : "(off)")} size={b.size}"); break;
                 case Outline o: sb.Append($" outline={(o.enabled ? "on" : "off")}"); break;
+                case GridLayoutGroup g: sb.Append($" grid cell={g.cellSize} spacing={g.spacing} corner={g.startCorner} axis={g.startAxis} constraint={g.constraint} count={g.constraintCount}"); break;
+                case LayoutElement e: sb.Append($" min={e.minWidth}x{e.minHeight}"); break;
+                case BaseComponentInspector i when i.myComponent != null: sb.Append($" component=\"{i.myComponent.Name}\" isActive={i.myComponent.isActive}"); break;
+                case ImageReplicator r: sb.Append($" src={r.Src} capture={r.captureWidth}x{r.captureHeight} state={r.currentState}"); break;
             }
         }
         Console.Out.WriteLine(sb.ToString());

@@ -248,8 +248,7 @@ public class AbilityFormatterInspector : BaseComponentInspector
 
     void XSpacingSliderChange(float value)
     {
-        // Note this compares the new X value against the current Y spacing, not X.
-        if (value == gridFormatter.Spacing.y) return;
+        if (value == gridFormatter.Spacing.x) return;
         gridFormatter.Spacing = new Vector2(value, isXYSpacingSync ? value : gridFormatter.Spacing.y);
 
         //Update UI
@@ -262,7 +261,7 @@ public class AbilityFormatterInspector : BaseComponentInspector
     {
         if(float.TryParse(value, out float result))
         {
-            if (result == gridFormatter.Spacing.y) return;
+            if (result == gridFormatter.Spacing.x) return;
             gridFormatter.Spacing = new Vector2(result, isXYSpacingSync ? result : gridFormatter.Spacing.y);
         }
 
@@ -274,7 +273,7 @@ public class AbilityFormatterInspector : BaseComponentInspector
 
     void YSpacingSliderChange(float value)
     {
-        if (gridFormatter.Spacing.x == value) return;
+        if (gridFormatter.Spacing.y == value) return;
         gridFormatter.Spacing = new Vector2(isXYSpacingSync ? value : gridFormatter.Spacing.x, value);
 
         //Update Ui

@@ -17,8 +17,16 @@ namespace TMPro
     public class TMP_InputField : Selectable
     {
         [Serializable] public class SubmitEvent : UnityEvent<string> { }
-        public string text { get; set; } = "";
+        [Serializable] public class OnChangeEvent : UnityEvent<string> { }
+        string current = "";
+        /// <summary>Setting a new text raises onValueChanged, as typing does.</summary>
+        public string text
+        {
+            get => current;
+            set { if (value == current) return; current = value; onValueChanged.Invoke(value); }
+        }
         public SubmitEvent onEndEdit { get; set; } = new SubmitEvent();
+        public OnChangeEvent onValueChanged { get; set; } = new OnChangeEvent();
     }
 
     public class TMP_Dropdown : Selectable
