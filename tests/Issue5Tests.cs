@@ -1,0 +1,179 @@
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using Xunit;
+
+/// <summary>The Components tab: sections, ability inspectors with their replicator, grid formatters.</summary>
+public class Issue5Tests
+{
+    const string Tab = "UI/Canvas/MainMenu/Content/Components";
+    const string Ability = Tab + "/Abilities/AbilityInspector(Clone)";
+    const string Replicator = Ability + "/Middle/ReplicatorInspector(Clone)/";
+    const string Formatter = Tab + "/Formatters/FormatterInspector(Clone)/";
+    const string RUIs = "UI/Canvas/RUIs";
+
+    readonly Start start = new Start();
+
+    /// <summary>Opens the Components tab, creates an ability with a replicator and a formatter, then runs the commands.</summary>
+    void Run(params string[] commands)
+    {
+        start.Run(new[] { "frame" }.Concat(Start.Chord("O", "LeftControl", "LeftMenu")).Concat(new[] {
+            "frame", "click UI/Canvas/MainMenu/Buttons/Components", "frame",
+            "click " + Tab + "/Abilities/HideShow", "click " + Tab + "/Abilities/Create",
+            "click " + Tab + "/Formatters/HideShow", "click " + Tab + "/Formatters/Create", "frame",
+            "click " + Ability + "/Middle/AddReplicator", "frame" }).Concat(commands).Concat(new[] { "quit" }).ToArray());
+        Assert.Equal("", start.Errors);
+    }
+
+    /// <summary>Every `show` line of objects with this name, in the order printed.</summary>
+    string[] Lines(string name) => start.Output.Split('\n').Where(l => l.TrimStart().StartsWith(name + " [")).ToArray();
+
+    [Fact]
+    public void SectionsCreateRenameToggleCollapseAndRemoveInspectors()
+    {
+        Run("type " + Ability + "/Top/NameInput Fireball", "click " + Ability + "/Top/IsActive", "click " + Ability + "/Top/HideShow",
+            "show " + Ability, "show " + Tab + "/Formatters", "show " + RUIs,
+            "click " + Tab + "/Abilities/HideShow", "show " + Tab + "/Abilities", "click " + Tab + "/Abilities/HideShow",
+            "click " + Ability + "/Top/Remove", "click " + Formatter + "Top/Remove", "frame", "show " + Tab, "show " + RUIs);
+        Assert.Contains("component=\"Fireball\" isActive=False", Lines("AbilityInspector(Clone)")[0]);
+        Assert.Contains("[inactive]", Lines("CheckMark")[0]);
+        Assert.Contains("[inactive]", Lines("ArrowUp")[0]);
+        Assert.Contains("[active]", Lines("ArrowDown")[0]);
+        Assert.Contains("[inactive]", Lines("Middle")[0]);
+        Assert.Contains("component=\"Formatter\" isActive=True", Lines("FormatterInspector(Clone)")[0]);
+        Assert.Contains("Grid(Clone) [active]", Lines("Grid(Clone)")[0]);
+        Assert.Contains("[inactive]", Lines("Create")[1]);
+        Assert.Contains("[inactive]", Lines("AbilityInspector(Clone)")[1]);
+        Assert.Equal(2, Lines("AbilityInspector(Clone)").Length);
+        Assert.Single(Lines("FormatterInspector(Clone)"));
+        Assert.Single(Lines("Grid(Clone)"));
+        Assert.StartsWith("RUIs [", start.Output.Trim().Split('\n').Last());
+    }
+
+    [Fact]
+    public void ReplicatorInspectorDrivesTheReplicatedImage()
+    {
+        // Left half red, right half blue: the same read either way up.
+        string screen = Path.Combine(start.DataPath, "screen.png"), png = Path.Combine(start.DataPath, "image.png");
+        using (var bitmap = new Bitmap(1920, 1080))
+        using (var g = Graphics.FromImage(bitmap))
+        {
+            g.FillRectangle(Brushes.Red, 0, 0, 960, 1080);
+            g.FillRectangle(Brushes.Blue, 960, 0, 960, 1080);
+            bitmap.Save(screen);
+        }
+        string m = Replicator + "Middle/";
+        Run("show " + m, "show " + RUIs, "screen " + screen,
+            "set " + m + "AlphaSlider 0.503", "set " + m + "ImageSlider 80", "set " + m + "CaptureSlider 100",
+            "type " + m + "XPixel 5000", "type " + m + "YPixel -3", "show " + m, "show " + RUIs,
+            "click " + m + "SetPixelAtPointer", "frame", "show " + m, "show UI/Canvas/MainMenu/Header", "frame 10", "show " + m,
+            "mouse 910 500", "key LeftButton", "frame", "png " + RUIs + "/Replicator(Clone)/Image " + png, "show " + m, "show UI/Canvas/MainMenu/Header",
+            "click " + m + "ToggleReplicate", "click " + Replicator + "Top/IsActive", "show " + m + "ToggleReplicate", "show " + RUIs,
+            "click " + Replicator + "Top/Remove", "frame", "show " + Ability + "/Middle", "show " + RUIs,
+            "click " + Ability + "/Middle/AddReplicator", "frame", "click " + Ability + "/Top/Remove", "frame", "show " + RUIs);
+        Assert.Contains("input=\"923\"", Lines("XPixel")[0]);
+        Assert.Contains("input=\"503\"", Lines("YPixel")[0]);
+        Assert.Contains("text=\"Capture Size: 75\"", Lines("CaptureSizeText")[0]);
+        Assert.Contains("src=(923.00, 503.00) capture=75x75 state=None", Lines("Replicator(Clone)")[0]);
+        Assert.Contains("size=(50.00, 50.00)", Lines("Image")[0]);
+        Assert.Contains("alpha=1", Lines("Image")[0]);
+
+        Assert.Contains("text=\"Alpha: 51\"", Lines("AlphaText")[1]);
+        Assert.Contains("text=\"Capture Size: 100\"", Lines("CaptureSizeText")[1]);
+        Assert.Contains("input=\"1820\"", Lines("XPixel")[1]);
+        Assert.Contains("input=\"0\"", Lines("YPixel")[1]);
+        Assert.Contains("src=(1820.00, 0.00) capture=100x100", Lines("Replicator(Clone)")[1]);
+        Assert.Contains("size=(80.00, 80.00)", Lines("Image")[1]);
+        Assert.Contains("alpha=0.503", Lines("Image")[1]);
+
+        // Waiting: colliders off, texts swapped, a red that pulses.
+        var waiting = Lines("SetPixelAtPointer");
+        Assert.Contains(", 0.000, 0.000, 1.000)", waiting[2]);
+        Assert.NotEqual(waiting[2], waiting[3]);
+        Assert.Contains("text=\"Click to Set Pixel\"", start.Output);
+        Assert.Contains("text=\"Waiting for Coords\"", start.Output);
+        Assert.Contains("collider(off)", Lines("Header")[0]);
+
+        Assert.Contains("input=\"910\"", Lines("XPixel")[4]);
+        Assert.Contains("input=\"500\"", Lines("YPixel")[4]);
+        Assert.Equal(waiting[0], waiting[4]);
+        Assert.DoesNotContain("collider(off)", Lines("Header")[1]);
+        using (var image = new Bitmap(png))
+        {
+            Assert.Equal(100, image.Width);
+            Assert.Equal(Color.Red.ToArgb() & 0xFFFFFF, image.GetPixel(49, 10).ToArgb() & 0xFFFFFF);
+            Assert.Equal(Color.Blue.ToArgb() & 0xFFFFFF, image.GetPixel(50, 90).ToArgb() & 0xFFFFFF);
+        }
+        var toggleTexts = start.Output.Split('\n').Where(l => l.Contains("Replicating\"")).ToArray();
+        Assert.Contains("Stop Replicating", toggleTexts[toggleTexts.Length - 2]);
+        Assert.Contains("Start Replicating", toggleTexts.Last());
+        Assert.Contains("Image [inactive]", Lines("Image")[2]);
+        Assert.DoesNotContain("sprite=", Lines("Image")[2]);
+
+        Assert.Contains("[active]", Lines("AddReplicator").Last());
+        Assert.Equal(3, Lines("Replicator(Clone)").Length);
+    }
+
+    [Fact]
+    public void FormatterInspectorSetsTheGridLayout()
+    {
+        string f = Formatter + "Middle/";
+        Run("show " + f, "show " + RUIs, "set " + f + "ElementSize 300", "show " + RUIs, "type " + f + "ElementSizeInput 8",
+            "set " + f + "SpacingY 5", "set " + f + "SpacingX 5", "show " + RUIs,
+            "type " + f + "SpacingYInput 9", "type " + f + "SpacingXInput 9", "type " + f + "SpacingYInput 3", "set " + f + "SpacingY 9", "show " + RUIs,
+            "set " + f + "SpacingX 4", "click " + f + "SyncXY", "show " + RUIs, "set " + f + "SpacingX 20",
+            "set " + f + "Alpha 0.254", "show " + f + "AlphaInput", "type " + f + "AlphaInput 50", "type " + f + "RowColumnCount 5",
+            "click " + f + "ColumnLock", "click " + f + "LowerRight", "click " + f + "Vertical", "show " + RUIs, "show " + f,
+            "click " + f + "RowLock", "show " + f + "ImagePerText", "show " + RUIs);
+        const string red = "color=RGBA(0.812, 0.000, 0.000, 1.000)", grey = "color=RGBA(0.341, 0.341, 0.341, 1.000)";
+        var grid = Lines("Grid(Clone)");
+        Assert.Contains(red, Lines("Horizontal")[0]);
+        Assert.Contains(grey, Lines("Vertical")[0]);
+        Assert.Contains(red, Lines("UpperLeft")[0]);
+        Assert.Contains(grey, Lines("LowerRight")[0]);
+        Assert.Contains(red, Lines("RowLock")[0]);
+        Assert.Contains(grey, Lines("ColumnLock")[0]);
+        Assert.Contains("corner=UpperLeft axis=Horizontal", grid[0]);
+        Assert.Contains("cell=(256.00, 256.00)", grid[1]);
+        Assert.Contains("min=256x256", grid[1]);
+        Assert.Contains("spacing=(5.00, 5.00)", grid[2]);
+        Assert.Contains("cell=(16.00, 16.00)", grid[2]);
+        Assert.Contains("min=50x50", grid[2]);
+        Assert.Contains("spacing=(9.00, 9.00)", grid[3]);
+        Assert.Contains("spacing=(9.00, 9.00)", grid[4]);
+        Assert.Contains(red, Lines("SyncXY").Last());
+        Assert.Contains("input=\"26\"", Lines("AlphaInput")[1]);
+        Assert.Contains("spacing=(20.00, 20.00) corner=LowerRight axis=Vertical constraint=FixedRowCount count=1", grid[5]);
+        Assert.Contains("alpha=0.5", grid[5]);
+        Assert.Contains("slider=0.5", Lines("Alpha").Last());
+        Assert.Contains("slider=16", Lines("ElementSize").Last());
+        Assert.Contains(red, Lines("ColumnLock").Last());
+        Assert.Contains(grey, Lines("RowLock").Last());
+        Assert.Contains(red, Lines("LowerRight").Last());
+        Assert.Contains(grey, Lines("UpperLeft").Last());
+        Assert.Contains(red, Lines("Vertical").Last());
+        Assert.Contains("text=\"Images Per Column\"", Lines("ImagePerText")[1]);
+        Assert.Contains("text=\"Images Per Row\"", Lines("ImagePerText")[2]);
+        Assert.Contains("constraint=FixedColumnCount", grid[6]);
+    }
+
+    [Fact]
+    public void ShiftClickMovesImagesIntoAndOutOfTheSelectedGrid()
+    {
+        string image = RUIs + "/Replicator(Clone)/Image";
+        var shiftClick = new[] { "key LeftShift down", "click " + image, "key LeftShift up", "frame", "show " + RUIs };
+        Run(new[] { "set " + Replicator + "Middle/AlphaSlider 0.5" }.Concat(Start.Chord("P", "LeftControl", "LeftMenu"))
+            .Concat(new[] { "frame", "click " + RUIs + "/Grid(Clone) right" }).Concat(shiftClick)
+            .Concat(shiftClick.Select(c => c.Replace("Replicator(Clone)", "Grid(Clone)")))
+            .Concat(shiftClick.Take(3)).Concat(new[] { "click " + Formatter + "Top/Remove", "frame", "show " + RUIs }).ToArray());
+        // Each `show` of the RUIs: the grid and the replicator, each followed by the image where it sits.
+        var shows = start.Output.Split(new[] { "RUIs [" }, System.StringSplitOptions.None).Skip(1).ToArray();
+        Assert.Contains("Selected: Grid(Clone)", start.Output);
+        Assert.Matches(@"\n  Grid\(Clone\)[^\n]*\n    Image \[active\] size=\(50\.00, 50\.00\)[^\n]* alpha=1\n", shows[0]);
+        Assert.Matches(@"\n  Replicator\(Clone\)[^\n]*\n    Image \[active\] size=\(50\.00, 50\.00\) pos=\((?!0\.00, 0\.00)[^\n]* alpha=0\.5\n", shows[1]);
+        Assert.DoesNotMatch(@"Grid\(Clone\)[^\n]*\n    Image", shows[1]);
+        Assert.Matches(@"\n  Replicator\(Clone\)[^\n]*\n    Image [^\n]* alpha=0\.5\n", shows[2]);
+        Assert.DoesNotContain("Grid(Clone)", shows[2]);
+        Assert.Contains("Destroying Grid", shows[1]);
+    }
+}
