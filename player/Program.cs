@@ -181,6 +181,10 @@ public static class Program
                 case AppSettings a: sb.Append($" targetFrameRate={Application.targetFrameRate} vSync={a.VSyncEnabled} autoQuit={AppSettings.AutoQuit}"); break;
                 case ComponentData d: sb.Append($" abilities=[{string.Join(", ", d.abilities.Select(x => x.Name))}]"); break;
                 case MapOverlay m: sb.Append($" movement={(m.AllowMovement ? "on" : "off")} scale={m.Overlay.transform.localScale.x.ToString(CultureInfo.InvariantCulture)}"); break;
+                case GridLayoutGroup g: sb.Append($" grid cell={g.cellSize} spacing={g.spacing} corner={g.startCorner} axis={g.startAxis} constraint={g.constraint} count={g.constraintCount}"); break;
+                case LayoutElement e: sb.Append($" min={e.minWidth}x{e.minHeight}"); break;
+                case BaseComponentInspector i when i.myComponent != null: sb.Append($" component=\"{i.myComponent.Name}\" isActive={i.myComponent.isActive}"); break;
+                case ImageReplicator r: sb.Append($" src={r.Src} capture={r.captureWidth}x{r.captureHeight} state={r.currentState}"); break;
             }
         }
         Console.Out.WriteLine(sb.ToString());
