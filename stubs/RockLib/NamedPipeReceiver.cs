@@ -1,7 +1,7 @@
 // Stand-in for RockLib.Messaging.NamedPipes.NamedPipeReceiver, written from how this project calls it
-// (ReceiverScript: ctor (name, pipeName), Start(handler), Dispose()). Start listens in the background on
-// a NamedPipeServerStream, accepts connections one after another, reads framed messages (see
-// PipeFraming) and awaits the handler for each. Dispose stops listening and returns promptly.
+// (ReceiverScript: ctor (name, pipeName), Start(handler), Dispose()). Start listens on a background
+// thread with a NamedPipeServerStream, accepts connections one after another, reads framed messages
+// (see PipeFraming) and waits for the handler on each. Dispose stops listening and returns promptly.
 using System;
 using System.IO.Pipes;
 using System.Threading;
@@ -13,8 +13,9 @@ namespace RockLib.Messaging.NamedPipes
     {
         private readonly CancellationTokenSource _stop = new CancellationTokenSource();
         private readonly object _gate = new object();
-        private NamedPipeServerStream _server;
-        private Task _loop;
+        private NamedPipeServerStream _waiting, _connected;
+        private Thread _thread;
+        private Func<IReceiverMessage, Task> _handler;
 
         public NamedPipeReceiver(string name, string pipeName)
         {
@@ -24,28 +25,23 @@ namespace RockLib.Messaging.NamedPipes
 
         public string Name { get; }
         public string PipeName { get; }
-        public Func<IReceiverMessage, Task> MessageHandler { get; private set; }
-
-        /// <summary>Raised (on the listening thread) when a connection or the handler fails.</summary>
-        public event EventHandler<Exception> Error;
 
         public void Start(Func<IReceiverMessage, Task> handler)
         {
-            if (_loop != null) throw new InvalidOperationException("The receiver is already started.");
-            MessageHandler = handler ?? throw new ArgumentNullException(nameof(handler));
-            _loop = Task.Factory.StartNew(Listen, TaskCreationOptions.LongRunning);
+            if (_thread != null) throw new InvalidOperationException("The receiver is already started.");
+            _handler = handler ?? throw new ArgumentNullException(nameof(handler));
+            _thread = new Thread(Listen) { IsBackground = true, Name = "NamedPipeReceiver " + PipeName };
+            _thread.Start();
         }
 
         private NamedPipeServerStream NewServer()
         {
-            var server = new NamedPipeServerStream(PipeName, PipeDirection.In,
-                NamedPipeServerStream.MaxAllowedServerInstances, PipeTransmissionMode.Byte, PipeOptions.Asynchronous);
+            var server = new NamedPipeServerStream(PipeName, PipeDirection.In, NamedPipeServerStream.MaxAllowedServerInstances);
             lock (_gate)
             {
                 if (_stop.IsCancellationRequested) { server.Dispose(); throw new OperationCanceledException(); }
-                _server = server;
+                return _waiting = server;
             }
-            return server;
         }
 
         private void Listen()
@@ -59,47 +55,49 @@ namespace RockLib.Messaging.NamedPipes
                 try
                 {
                     server ??= NewServer();
-                    // Wait(token): Dispose's Cancel frees this thread even if the pending accept does not end.
-                    server.WaitForConnectionAsync(token).Wait(token);
+                    server.WaitForConnection();  // Dispose wakes it by disposing the stream
+                    lock (_gate) _connected = server;
                     // Open the next instance before this one closes: on Unix the pipe is a socket that
                     // a client can connect and write to before it is accepted; closing the last
                     // instance would drop such a waiting client's message.
                     next = NewServer();
-                    string payload;
-                    while ((payload = PipeFraming.ReadAsync(server, token).GetAwaiter().GetResult()) != null)
+                    for (string payload; (payload = PipeFraming.Read(server)) != null;)
                     {
-                        try { MessageHandler(new Message(payload)).Wait(token); }
-                        catch (Exception e) when (!token.IsCancellationRequested) { Error?.Invoke(this, Unwrap(e)); }
+                        try { _handler(new Message(payload)).Wait(token); }
+                        catch (Exception e) when (!token.IsCancellationRequested) { Report(e); }
                     }
                 }
                 catch (Exception e) when (!token.IsCancellationRequested)
                 {
-                    Error?.Invoke(this, Unwrap(e));
+                    Report(e);
                     Thread.Sleep(100);  // do not spin if the pipe cannot be opened
                 }
-                catch (Exception) { }
+                catch (Exception) { }  // stopping
                 finally { server?.Dispose(); }
             }
             next?.Dispose();
         }
 
-        private static Exception Unwrap(Exception e) =>
-            e is AggregateException a && a.InnerExceptions.Count == 1 ? a.InnerException : e;
+        private void Report(Exception e) =>
+            Console.Error.WriteLine("NamedPipeReceiver " + Name + ": " + (e is AggregateException a ? a.InnerException : e));
 
         public void Dispose()
         {
             if (_stop.IsCancellationRequested) return;
             _stop.Cancel();
-            lock (_gate) { try { _server?.Dispose(); } catch (ObjectDisposedException) { } }
-            _loop?.Wait(1000);
+            lock (_gate)
+            {
+                try { _waiting?.Dispose(); } catch (Exception) { }
+                try { _connected?.Dispose(); } catch (Exception) { }
+            }
+            if (_thread != null && _thread != Thread.CurrentThread) _thread.Join(1000);
         }
 
         private sealed class Message : IReceiverMessage
         {
             public Message(string payload) { StringPayload = payload; }
             public string StringPayload { get; }
-            public bool Handled { get; private set; }
-            public Task AcknowledgeAsync() { Handled = true; return Task.CompletedTask; }
+            public Task AcknowledgeAsync() => Task.CompletedTask;  // nothing to acknowledge on a pipe
         }
     }
 }

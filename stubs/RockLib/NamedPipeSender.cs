@@ -3,6 +3,7 @@
 // Each SendAsync connects to the pipe, writes one framed message (see PipeFraming) and closes.
 using System;
 using System.IO.Pipes;
+using System.Threading;
 using System.Threading.Tasks;
 
 namespace RockLib.Messaging.NamedPipes
@@ -17,17 +18,28 @@ namespace RockLib.Messaging.NamedPipes
 
         public string Name { get; }
         public string PipeName { get; }
-        public int ConnectTimeoutMilliseconds { get; set; } = 5000;
+        const int ConnectTimeoutMilliseconds = 5000;
 
-        /// <summary>Faults (TimeoutException) when no receiver listens within the timeout.</summary>
-        public async Task SendAsync(string payload)
+        /// <summary>Faults with TimeoutException when no receiver listens within the timeout.</summary>
+        public Task SendAsync(string payload)
         {
-            using (var client = new NamedPipeClientStream(".", PipeName, PipeDirection.Out, PipeOptions.Asynchronous))
+            // A thread of its own, not the thread pool: under Mono a process that blocked pool threads
+            // sometimes waits out a parked pool worker's timeout (5-60 s) at exit.
+            var done = new TaskCompletionSource<bool>();
+            new Thread(() =>
             {
-                // Task.Run: ConnectAsync(timeout) may block its caller before the first await.
-                await Task.Run(() => client.Connect(ConnectTimeoutMilliseconds)).ConfigureAwait(false);
-                await PipeFraming.WriteAsync(client, payload).ConfigureAwait(false);
-            }
+                try
+                {
+                    using (var client = new NamedPipeClientStream(".", PipeName, PipeDirection.Out))
+                    {
+                        client.Connect(ConnectTimeoutMilliseconds);
+                        PipeFraming.Write(client, payload);
+                    }
+                    done.TrySetResult(true);
+                }
+                catch (Exception e) { done.TrySetException(e); }
+            }) { IsBackground = true, Name = "NamedPipeSender " + PipeName }.Start();
+            return done.Task;
         }
 
         public void Dispose() { }
