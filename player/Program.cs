@@ -31,9 +31,15 @@ public static class Program
         }
         Engine.Quit();
         Console.Out.Flush();
-        Environment.Exit(0);
+        Console.Error.Flush();
+        // The player process ends here, as Unity's does: Mono's own shutdown, which aborts the
+        // threads still running (the pipe and process monitors), now and then crashes under it.
+        _exit(0);
         return 0;
     }
+
+    [System.Runtime.InteropServices.DllImport("libc")]
+    static extern void _exit(int status);
 
     static void Run(string line)
     {
