@@ -23,9 +23,6 @@ public class Issue3Tests
         return start;
     }
 
-    /// <summary>Every `show` line of the object with this name, in order.</summary>
-    static string[] Lines(Start start, string name) => start.Output.Split('\n').Where(l => l.TrimStart().StartsWith(name + " [")).ToArray();
-
     /// <summary>The names of the children shown one level below each printed object with this name.</summary>
     static string[][] ActiveChildren(Start start, string name)
     {
@@ -55,8 +52,8 @@ public class Issue3Tests
             "key LeftControl down", $"down {Button}", "mouse 400 400", "frame", "up", "key LeftControl up", $"show {Button}",
             $"click {Menu}/Buttons/Options", "frame", $"set {Graphics}/LockButton true", $"down {Button}", "mouse 500 500", "frame", "up", $"show {Button}" });
         // Opened by the click, still open after the drag's release; the button stays where the first drag left it.
-        Assert.Equal(new[] { "[active]", "[active]" }, Lines(start, "MainMenu").Select(l => l.Split(' ')[1]));
-        Assert.Equal(3, Lines(start, "MainMenuButton").Count(l => l.Contains("pos=(300.00, 250.00, 0.00)")));
+        Assert.Equal(new[] { "[active]", "[active]" }, start.Lines("MainMenu").Select(l => l.Split(' ')[1]));
+        Assert.Equal(3, start.Lines("MainMenuButton").Count(l => l.Contains("pos=(300.00, 250.00, 0.00)")));
     }
 
     [Fact]
@@ -67,7 +64,7 @@ public class Issue3Tests
         var shows = new[] { $"show {Menu}/Header/HeaderText", $"show {Menu}/Content", $"show {Menu}/Buttons" };
         var start = Run(OpenMenu, shows, tabs.SelectMany(t => new[] { $"click {Menu}/Buttons/{t.Item1}" }.Concat(shows)),
             new[] { $"click {Menu}/Buttons/Quit", $"show {Button}" });
-        var headers = Lines(start, "HeaderText");
+        var headers = start.Lines("HeaderText");
         var panels = ActiveChildren(start, "Content");
         var red = start.Output.Split('\n').Where(l => l.Contains("color=RGBA(0.812, 0.000, 0.000")).ToArray();
         Assert.Contains("text=\"Quarero UI - Home\"", headers[0]);
@@ -91,9 +88,9 @@ public class Issue3Tests
             new[] { "Profiles", "Hotkeys" }.SelectMany(s => new[] { $"click {options}/Selectors/{s}Selector" }.Concat(shows)),
             new[] { $"click {Menu}/Buttons/Home", $"click {Menu}/Buttons/Options", $"show {Menu}/Header/HeaderText",
                 $"click {Button}", $"click {Button}", "frame", $"show {Menu}/Header/HeaderText" });
-        var headers = Lines(start, "HeaderText");
+        var headers = start.Lines("HeaderText");
         var panels = ActiveChildren(start, "Options");
-        var underlines = Lines(start, "Underline").Select(l => l.Contains("RGBA(207.000, 0.000, 0.000")).ToArray();
+        var underlines = start.Lines("Underline").Select(l => l.Contains("RGBA(207.000, 0.000, 0.000")).ToArray();
         var names = new[] { "Graphics", "Profiles", "Hotkeys" };
         for (int i = 0; i < names.Length; i++)
         {
@@ -113,15 +110,15 @@ public class Issue3Tests
             $"set {Graphics}/VSync true", $"set {Graphics}/AutoQuit false", $"set {Graphics}/LockButton true", "show System",
             $"set {Graphics}/SizeSlider 2", $"show {Graphics}/SizeInput", $"show {Button}", $"type {Graphics}/SizeInput 40",
             $"set {Graphics}/TotalAlphaSlider 0.5", $"show {Graphics}/TotalAlphaInput", $"show {Menu}", $"type {Graphics}/TotalAlphaInput 5", $"show {Graphics}" });
-        Assert.Equal(new[] { "input=\"144\"", "input=\"30\"", "input=\"60\"", "input=\"60\"" }, Lines(start, "FPSInput").Select(l => l.Substring(l.IndexOf("input="))));
+        Assert.Equal(new[] { "input=\"144\"", "input=\"30\"", "input=\"60\"", "input=\"60\"" }, start.Lines("FPSInput").Select(l => l.Substring(l.IndexOf("input="))));
         Assert.Contains("targetFrameRate=60 vSync=True autoQuit=False", start.Line("System"));
-        Assert.Contains("input=\"200%\"", Lines(start, "SizeInput")[0]);
-        Assert.Contains("size=(100.00, 100.00)", Lines(start, "MainMenuButton")[0]);
-        Assert.Contains("sizeScalar=2 lockMovement=True", Lines(start, "MainMenuButton")[0]);
+        Assert.Contains("input=\"200%\"", start.Lines("SizeInput")[0]);
+        Assert.Contains("size=(100.00, 100.00)", start.Lines("MainMenuButton")[0]);
+        Assert.Contains("sizeScalar=2 lockMovement=True", start.Lines("MainMenuButton")[0]);
         Assert.Contains("input=\"50%\"", start.Line("SizeInput"));
         Assert.Contains("slider=0.5", start.Line("SizeSlider"));
-        Assert.Contains("input=\"50\"", Lines(start, "TotalAlphaInput")[0]);
-        Assert.Contains("alpha=0.5", Lines(start, "MainMenu")[0]);
+        Assert.Contains("input=\"50\"", start.Lines("TotalAlphaInput")[0]);
+        Assert.Contains("alpha=0.5", start.Lines("MainMenu")[0]);
         Assert.Contains("input=\"10\"", start.Line("TotalAlphaInput"));
         Assert.Contains("slider=0.1", start.Line("TotalAlphaSlider"));
     }
@@ -130,9 +127,9 @@ public class Issue3Tests
     public void EditModeShowsTheBorderAndMakesWidgetsInteractableUntilLeft()
     {
         var start = Run(Widgets, Edit, new[] { "frame", $"click {RUIs}/Grid(Clone) right", "show UI/Canvas" }, Edit, new[] { "frame", "show UI/Canvas" });
-        var border = Lines(start, "EditModeBorder");
-        var grid = Lines(start, "Grid(Clone)");
-        var image = Lines(start, "Image");
+        var border = start.Lines("EditModeBorder");
+        var grid = start.Lines("Grid(Clone)");
+        var image = start.Lines("Image");
         Assert.Contains("image color", border[0]);
         Assert.Contains("image color", grid[0]);
         Assert.Contains("outline=on collider size", grid[0]);
@@ -152,8 +149,8 @@ public class Issue3Tests
             "mouse 500 500", $"down {image}", "mouse 600 650", "frame", "up", "frame", $"show {RUIs}",
             "key LeftControl down", $"down {image}", "mouse 700 700", "frame", "up", "key LeftControl up", $"show {RUIs}",
             $"click {grid} right", "key LeftShift down", $"click {image}", $"show {RUIs}", "key LeftShift up", $"show {RUIs}" });
-        var grids = Lines(start, "Grid(Clone)");
-        var images = Lines(start, "Image");
+        var grids = start.Lines("Grid(Clone)");
+        var images = start.Lines("Image");
         Assert.Contains($"nothing hit at {image}", start.Output);
         Assert.Equal(new[] { "on", "off", "off", "off", "off", "on", "on" }, grids.Select(l => l.Contains("outline=on") ? "on" : "off"));
         Assert.Equal(new[] { "off", "off", "on", "on", "on", "off", "off" }, images.Select(l => l.Contains("outline=on") ? "on" : "off"));
@@ -172,7 +169,7 @@ public class Issue3Tests
         var start = Run(OpenMenu, new[] { "mouse 960 820", $"down {Menu}/Header", "mouse 1000 800", "frame", "up", "frame", $"show {Menu}",
             "mouse 1400 500", $"down {Menu}/Right", "mouse 1500 500", "show", "show UI/Canvas", "mouse 3000 500", $"show {Menu}", "up", "show",
             "mouse 1000 820", $"down {Menu}/Top", "mouse 1000 500", "up", $"show {Menu}" });
-        var menu = Lines(start, "MainMenu");
+        var menu = start.Lines("MainMenu");
         var cursors = start.Output.Split('\n').Where(l => l.StartsWith("cursor: ")).ToArray();
         Assert.Contains("size=(800.00, 600.00) pos=(1000.00, 520.00, 0.00)", menu[0]);
         Assert.Contains("size=(900.00, 600.00) pos=(600.00, 520.00, 0.00)", menu[1]);
@@ -192,10 +189,10 @@ public class Issue3Tests
         var start = Run(new[] { "frame", "key Up down", "frame 6", "key Up up", "frame 3", $"show {map}",
             "key Right down", "key Down down", "frame 6", "key Right up", "key Down up", $"show {map}",
             "key J", "key Left down", "frame 6", "key Left up", $"show {map}", "key J", "key Left down", "frame 6", "key Left up", $"show {map}" });
-        var overlay = Lines(start, "Overlay");
+        var overlay = start.Lines("Overlay");
         var expected = new[] { "pos=(0.00, -1.00, 0.00)", "pos=(-0.71, -0.29, 0.00)", "pos=(-0.71, -0.29, 0.00)", "pos=(0.29, -0.29, 0.00)" };
         for (int i = 0; i < expected.Length; i++) Assert.Contains(expected[i], overlay[i]);
-        Assert.Equal(new[] { "on", "on", "off", "on" }, Lines(start, "MapOverlay").Select(l => l.Contains("movement=on") ? "on" : "off"));
+        Assert.Equal(new[] { "on", "on", "off", "on" }, start.Lines("MapOverlay").Select(l => l.Contains("movement=on") ? "on" : "off"));
     }
 
     [Fact]

@@ -62,9 +62,8 @@ public class Issue4Tests
         var start = new Start();
         start.Run(WithReplicator($"click {Inspector}/SetPixelAtPointer", "mouse 100 50", "key RightButton", "frame", $"show {Inspector}",
             "key LeftButton", "frame", $"show {Inspector}"));
-        string[] Lines(string name) => start.Output.Split('\n').Where(l => l.TrimStart().StartsWith(name + " [")).ToArray();
-        Assert.Contains("Waiting for Coords", Lines("Text")[1]);
-        Assert.Contains("Stop Replicating", Lines("Text")[3]);
+        Assert.Contains("Waiting for Coords", start.Lines("Text")[1]);
+        Assert.Contains("Stop Replicating", start.Lines("Text")[3]);
         Assert.Contains("input=\"100\"", start.Line("XPixel"));
         Assert.Contains("input=\"50\"", start.Line("YPixel"));
         Assert.Equal("", start.Errors);

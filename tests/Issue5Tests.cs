@@ -25,8 +25,6 @@ public class Issue5Tests
         Assert.Equal("", start.Errors);
     }
 
-    /// <summary>Every `show` line of objects with this name, in the order printed.</summary>
-    string[] Lines(string name) => start.Output.Split('\n').Where(l => l.TrimStart().StartsWith(name + " [")).ToArray();
 
     [Fact]
     public void SectionsCreateRenameToggleCollapseAndRemoveInspectors()
@@ -35,18 +33,18 @@ public class Issue5Tests
             "show " + Ability, "show " + Tab + "/Formatters", "show " + RUIs,
             "click " + Tab + "/Abilities/HideShow", "show " + Tab + "/Abilities", "click " + Tab + "/Abilities/HideShow",
             "click " + Ability + "/Top/Remove", "click " + Formatter + "Top/Remove", "frame", "show " + Tab, "show " + RUIs);
-        Assert.Contains("component=\"Fireball\" isActive=False", Lines("AbilityInspector(Clone)")[0]);
-        Assert.Contains("[inactive]", Lines("CheckMark")[0]);
-        Assert.Contains("[inactive]", Lines("ArrowUp")[0]);
-        Assert.Contains("[active]", Lines("ArrowDown")[0]);
-        Assert.Contains("[inactive]", Lines("Middle")[0]);
-        Assert.Contains("component=\"Formatter\" isActive=True", Lines("FormatterInspector(Clone)")[0]);
-        Assert.Contains("Grid(Clone) [active]", Lines("Grid(Clone)")[0]);
-        Assert.Contains("[inactive]", Lines("Create")[1]);
-        Assert.Contains("[inactive]", Lines("AbilityInspector(Clone)")[1]);
-        Assert.Equal(2, Lines("AbilityInspector(Clone)").Length);
-        Assert.Single(Lines("FormatterInspector(Clone)"));
-        Assert.Single(Lines("Grid(Clone)"));
+        Assert.Contains("component=\"Fireball\" isActive=False", start.Lines("AbilityInspector(Clone)")[0]);
+        Assert.Contains("[inactive]", start.Lines("CheckMark")[0]);
+        Assert.Contains("[inactive]", start.Lines("ArrowUp")[0]);
+        Assert.Contains("[active]", start.Lines("ArrowDown")[0]);
+        Assert.Contains("[inactive]", start.Lines("Middle")[0]);
+        Assert.Contains("component=\"Formatter\" isActive=True", start.Lines("FormatterInspector(Clone)")[0]);
+        Assert.Contains("Grid(Clone) [active]", start.Lines("Grid(Clone)")[0]);
+        Assert.Contains("[inactive]", start.Lines("Create")[1]);
+        Assert.Contains("[inactive]", start.Lines("AbilityInspector(Clone)")[1]);
+        Assert.Equal(2, start.Lines("AbilityInspector(Clone)").Length);
+        Assert.Single(start.Lines("FormatterInspector(Clone)"));
+        Assert.Single(start.Lines("Grid(Clone)"));
         Assert.StartsWith("RUIs [", start.Output.Trim().Split('\n').Last());
     }
 
@@ -71,33 +69,33 @@ public class Issue5Tests
             "click " + m + "ToggleReplicate", "click " + Replicator + "Top/IsActive", "show " + m + "ToggleReplicate", "show " + RUIs,
             "click " + Replicator + "Top/Remove", "frame", "show " + Ability + "/Middle", "show " + RUIs,
             "click " + Ability + "/Middle/AddReplicator", "frame", "click " + Ability + "/Top/Remove", "frame", "show " + RUIs);
-        Assert.Contains("input=\"923\"", Lines("XPixel")[0]);
-        Assert.Contains("input=\"503\"", Lines("YPixel")[0]);
-        Assert.Contains("text=\"Capture Size: 75\"", Lines("CaptureSizeText")[0]);
-        Assert.Contains("src=(923.00, 503.00) capture=75x75 state=None", Lines("Replicator(Clone)")[0]);
-        Assert.Contains("size=(50.00, 50.00)", Lines("Image")[0]);
-        Assert.Contains("alpha=1", Lines("Image")[0]);
+        Assert.Contains("input=\"923\"", start.Lines("XPixel")[0]);
+        Assert.Contains("input=\"503\"", start.Lines("YPixel")[0]);
+        Assert.Contains("text=\"Capture Size: 75\"", start.Lines("CaptureSizeText")[0]);
+        Assert.Contains("src=(923.00, 503.00) capture=75x75 state=None", start.Lines("Replicator(Clone)")[0]);
+        Assert.Contains("size=(50.00, 50.00)", start.Lines("Image")[0]);
+        Assert.Contains("alpha=1", start.Lines("Image")[0]);
 
-        Assert.Contains("text=\"Alpha: 51\"", Lines("AlphaText")[1]);
-        Assert.Contains("text=\"Capture Size: 100\"", Lines("CaptureSizeText")[1]);
-        Assert.Contains("input=\"1820\"", Lines("XPixel")[1]);
-        Assert.Contains("input=\"0\"", Lines("YPixel")[1]);
-        Assert.Contains("src=(1820.00, 0.00) capture=100x100", Lines("Replicator(Clone)")[1]);
-        Assert.Contains("size=(80.00, 80.00)", Lines("Image")[1]);
-        Assert.Contains("alpha=0.503", Lines("Image")[1]);
+        Assert.Contains("text=\"Alpha: 51\"", start.Lines("AlphaText")[1]);
+        Assert.Contains("text=\"Capture Size: 100\"", start.Lines("CaptureSizeText")[1]);
+        Assert.Contains("input=\"1820\"", start.Lines("XPixel")[1]);
+        Assert.Contains("input=\"0\"", start.Lines("YPixel")[1]);
+        Assert.Contains("src=(1820.00, 0.00) capture=100x100", start.Lines("Replicator(Clone)")[1]);
+        Assert.Contains("size=(80.00, 80.00)", start.Lines("Image")[1]);
+        Assert.Contains("alpha=0.503", start.Lines("Image")[1]);
 
         // Waiting: colliders off, texts swapped, a red that pulses.
-        var waiting = Lines("SetPixelAtPointer");
+        var waiting = start.Lines("SetPixelAtPointer");
         Assert.Contains(", 0.000, 0.000, 1.000)", waiting[2]);
         Assert.NotEqual(waiting[2], waiting[3]);
         Assert.Contains("text=\"Click to Set Pixel\"", start.Output);
         Assert.Contains("text=\"Waiting for Coords\"", start.Output);
-        Assert.Contains("collider(off)", Lines("Header")[0]);
+        Assert.Contains("collider(off)", start.Lines("Header")[0]);
 
-        Assert.Contains("input=\"910\"", Lines("XPixel")[4]);
-        Assert.Contains("input=\"500\"", Lines("YPixel")[4]);
+        Assert.Contains("input=\"910\"", start.Lines("XPixel")[4]);
+        Assert.Contains("input=\"500\"", start.Lines("YPixel")[4]);
         Assert.Equal(waiting[0], waiting[4]);
-        Assert.DoesNotContain("collider(off)", Lines("Header")[1]);
+        Assert.DoesNotContain("collider(off)", start.Lines("Header")[1]);
         using (var image = new Bitmap(png))
         {
             Assert.Equal(100, image.Width);
@@ -107,11 +105,11 @@ public class Issue5Tests
         var toggleTexts = start.Output.Split('\n').Where(l => l.Contains("Replicating\"")).ToArray();
         Assert.Contains("Stop Replicating", toggleTexts[toggleTexts.Length - 2]);
         Assert.Contains("Start Replicating", toggleTexts.Last());
-        Assert.Contains("Image [inactive]", Lines("Image")[2]);
-        Assert.DoesNotContain("sprite=", Lines("Image")[2]);
+        Assert.Contains("Image [inactive]", start.Lines("Image")[2]);
+        Assert.DoesNotContain("sprite=", start.Lines("Image")[2]);
 
-        Assert.Contains("[active]", Lines("AddReplicator").Last());
-        Assert.Equal(3, Lines("Replicator(Clone)").Length);
+        Assert.Contains("[active]", start.Lines("AddReplicator").Last());
+        Assert.Equal(3, start.Lines("Replicator(Clone)").Length);
     }
 
     [Fact]
@@ -126,13 +124,13 @@ public class Issue5Tests
             "click " + f + "ColumnLock", "click " + f + "LowerRight", "click " + f + "Vertical", "show " + RUIs, "show " + f,
             "click " + f + "RowLock", "show " + f + "ImagePerText", "show " + RUIs);
         const string red = "color=RGBA(0.812, 0.000, 0.000, 1.000)", grey = "color=RGBA(0.341, 0.341, 0.341, 1.000)";
-        var grid = Lines("Grid(Clone)");
-        Assert.Contains(red, Lines("Horizontal")[0]);
-        Assert.Contains(grey, Lines("Vertical")[0]);
-        Assert.Contains(red, Lines("UpperLeft")[0]);
-        Assert.Contains(grey, Lines("LowerRight")[0]);
-        Assert.Contains(red, Lines("RowLock")[0]);
-        Assert.Contains(grey, Lines("ColumnLock")[0]);
+        var grid = start.Lines("Grid(Clone)");
+        Assert.Contains(red, start.Lines("Horizontal")[0]);
+        Assert.Contains(grey, start.Lines("Vertical")[0]);
+        Assert.Contains(red, start.Lines("UpperLeft")[0]);
+        Assert.Contains(grey, start.Lines("LowerRight")[0]);
+        Assert.Contains(red, start.Lines("RowLock")[0]);
+        Assert.Contains(grey, start.Lines("ColumnLock")[0]);
         Assert.Contains("corner=UpperLeft axis=Horizontal", grid[0]);
         Assert.Contains("cell=(256.00, 256.00)", grid[1]);
         Assert.Contains("min=256x256", grid[1]);
@@ -141,19 +139,19 @@ public class Issue5Tests
         Assert.Contains("min=50x50", grid[2]);
         Assert.Contains("spacing=(9.00, 9.00)", grid[3]);
         Assert.Contains("spacing=(9.00, 9.00)", grid[4]);
-        Assert.Contains(red, Lines("SyncXY").Last());
-        Assert.Contains("input=\"26\"", Lines("AlphaInput")[1]);
+        Assert.Contains(red, start.Lines("SyncXY").Last());
+        Assert.Contains("input=\"26\"", start.Lines("AlphaInput")[1]);
         Assert.Contains("spacing=(20.00, 20.00) corner=LowerRight axis=Vertical constraint=FixedRowCount count=1", grid[5]);
         Assert.Contains("alpha=0.5", grid[5]);
-        Assert.Contains("slider=0.5", Lines("Alpha").Last());
-        Assert.Contains("slider=16", Lines("ElementSize").Last());
-        Assert.Contains(red, Lines("ColumnLock").Last());
-        Assert.Contains(grey, Lines("RowLock").Last());
-        Assert.Contains(red, Lines("LowerRight").Last());
-        Assert.Contains(grey, Lines("UpperLeft").Last());
-        Assert.Contains(red, Lines("Vertical").Last());
-        Assert.Contains("text=\"Images Per Column\"", Lines("ImagePerText")[1]);
-        Assert.Contains("text=\"Images Per Row\"", Lines("ImagePerText")[2]);
+        Assert.Contains("slider=0.5", start.Lines("Alpha").Last());
+        Assert.Contains("slider=16", start.Lines("ElementSize").Last());
+        Assert.Contains(red, start.Lines("ColumnLock").Last());
+        Assert.Contains(grey, start.Lines("RowLock").Last());
+        Assert.Contains(red, start.Lines("LowerRight").Last());
+        Assert.Contains(grey, start.Lines("UpperLeft").Last());
+        Assert.Contains(red, start.Lines("Vertical").Last());
+        Assert.Contains("text=\"Images Per Column\"", start.Lines("ImagePerText")[1]);
+        Assert.Contains("text=\"Images Per Row\"", start.Lines("ImagePerText")[2]);
         Assert.Contains("constraint=FixedColumnCount", grid[6]);
     }
 

@@ -51,9 +51,11 @@ public sealed class Start
         return Output;
     }
 
+    /// <summary>Every `show` line of objects with this name, in the order printed.</summary>
+    public string[] Lines(string name) => Output.Split('\n').Where(l => l.TrimStart().StartsWith(name + " [")).ToArray();
+
     /// <summary>The `show` line of the object with this name, the last one printed.</summary>
-    public string Line(string name) =>
-        Output.Split('\n').LastOrDefault(l => l.TrimStart().StartsWith(name + " [")) ?? "";
+    public string Line(string name) => Lines(name).LastOrDefault() ?? "";
 
     public static string[] Chord(string key, params string[] modifiers) =>
         modifiers.Select(m => $"key {m} down").Concat(new[] { $"key {key}" }).Concat(modifiers.Reverse().Select(m => $"key {m} up")).ToArray();
