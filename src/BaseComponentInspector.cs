@@ -48,7 +48,22 @@ public class BaseComponentInspector : MonoBehaviour
             RemoveButton.onClick.AddListener(() => GetComponentInParent<ComponentBuilder>().RemoveComponent(this));
         }
 
+        if(HotKeyToggleButton != null)
+        {
+            HotKeyToggleButton.onClick.RemoveAllListeners();
+            HotKeyToggleButton.onClick.AddListener(() => ChangeKeybind());
+        }
+
+        if(myComponent != null)
+            myComponent.toggle.InputTriggered += ToggleActivation;
+
         LayoutRebuilder.ForceRebuildLayoutImmediate(transform as RectTransform);
+    }
+
+    public void ChangeKeybind()
+    {
+        Hotkeys.Instance.SetNewInput(myComponent.toggle);
+        UpdateHotkeyMenu.Instance.Open($"{myComponent.Name} Activate Toggle");
     }
 
     /// <summary>
@@ -105,6 +120,8 @@ public class BaseComponentInspector : MonoBehaviour
     /// </summary>
     public virtual void Cleanup()
     {
+        if (myComponent != null)
+            myComponent.toggle.InputTriggered -= ToggleActivation;
         Destroy(gameObject);
     }
 }

@@ -101,7 +101,7 @@ public class GridFormatterOverride : QuareroUIBase
     protected override void Start() {
         base.Start();
         children = GetComponentsInChildren<RMImage>().ToList();
-        ExitEditMode();
+        if (MainUIController.uiState != UIState.Edit) ExitEditMode();
 
         layoutGroup = GetComponent<GridLayoutGroup>();
         layoutElement.minHeight = 50;
@@ -189,6 +189,7 @@ public class GridFormatterOverride : QuareroUIBase
         else {
             layoutGroup.startAxis = GridLayoutGroup.Axis.Horizontal;
         }
+        axis = isVert ? Axis.Vertical : Axis.Horizontal;
     }
     public bool GetAxis() {
         return (layoutGroup.startAxis == GridLayoutGroup.Axis.Vertical);
@@ -201,12 +202,12 @@ public class GridFormatterOverride : QuareroUIBase
         this.corner = (StartCorner)layoutGroup.startCorner;
     }
     /// <summary>
-    /// Values are clamped to 1–2, the GridLayoutGroup.Constraint values other than Flexible. The
-    /// serialized constraint field is left unchanged.
+    /// Values are clamped to 1–2, the GridLayoutGroup.Constraint values other than Flexible.
     /// </summary>
     public void SetLayoutLock(int constraint) { //1 for fixed column count, 2 for fixed row count
         constraint = Mathf.Clamp(constraint, 1, 2);
         layoutGroup.constraint = (GridLayoutGroup.Constraint)constraint;
+        this.constraint = (constraint == 1) ? Constraint.FixedColumn : Constraint.FixedRow;
     }
 
 

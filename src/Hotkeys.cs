@@ -92,9 +92,9 @@ public class Hotkeys : SerializedMonoBehaviour
         if (key == RawKey.Delete) inputToChange.UpdateInput(null, false, false, false);
         else if (key != RawKey.Escape) inputToChange.UpdateInput(key, RawInput.IsKeyDown(RawKey.LeftShift), RawInput.IsKeyDown(RawKey.LeftControl), RawInput.IsKeyDown(RawKey.LeftMenu));
 
-        // Raised with no null check, so a subscriber must exist. The handler stays attached, so
-        // the next key release takes the null branch and detaches it.
-        OnInputChanged(inputToChange);
+        // The handler stays attached, so the next key release takes the null branch and detaches
+        // it.
+        OnInputChanged?.Invoke(inputToChange);
         inputToChange = null;
         State = HotkeyState.Active;
         UpdateHotkeyMenu.Instance.Close();

@@ -120,8 +120,8 @@ public class MainUIController : MonoBehaviour
 
     public void OnWindowFocusedChanged(string windowTitle)
     {
-        // Shows the UI when the game window or this app has focus. Otherwise the visibility is
-        // left as it is.
+        // Shows the UI when the game window or this app has focus. Otherwise it is hidden while
+        // OnlyShowOverlayWhenInD4 is on.
         if (windowTitle.Contains("Diablo IV"))
         {
             ToggleAllUI(true);
@@ -130,8 +130,9 @@ public class MainUIController : MonoBehaviour
         {
             ToggleAllUI(true);
         }
-        else
+        else if (OnlyShowOverlayWhenInD4)
         {
+            ToggleAllUI(false);
         }
     }
 

@@ -88,5 +88,6 @@ public class RMImage : QuareroUIBase
     public void SetSize(int size)
     {
         ResizeRect(new Vector2(size, size), true);
+        Size = size;
     }
 }

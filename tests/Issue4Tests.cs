@@ -18,7 +18,7 @@ public class Issue4Tests
     }.Concat(then).Concat(new[] { "quit" }).ToArray();
 
     [Fact]
-    public void FocusOnAnotherWindowStopsTheHotkeysAndTheGamesOrOwnWindowBringsThemBack()
+    public void FocusOnAnotherWindowHidesTheOverlayAndStopsTheHotkeysAndTheGamesOrOwnWindowBringsThemBack()
     {
         var start = new Start();
         string[] Step(string title) => new[] { "focus " + title, "frame" }.Concat(Start.Chord("O", "LeftControl", "LeftMenu"))
@@ -31,7 +31,7 @@ public class Issue4Tests
         Assert.Contains("text=\"Diablo IV\"", status[1]);
         Assert.Contains($"text=\"{UnityEngine.Application.productName}\"", status[3]);
         Assert.Equal(new[] { "[inactive]", "[active]", "[active]", "[inactive]" }, menu.Select(l => l.Contains("[active]") ? "[active]" : "[inactive]"));
-        Assert.All(canvas, l => Assert.Contains("[active]", l));
+        Assert.Equal(new[] { "[inactive]", "[active]", "[inactive]", "[active]" }, canvas.Select(l => l.Split(' ')[1]));
         Assert.Equal("", start.Errors);
     }
 

@@ -131,7 +131,7 @@ public class Issue5Tests
         Assert.Contains(grey, start.Lines("LowerRight")[0]);
         Assert.Contains(red, start.Lines("RowLock")[0]);
         Assert.Contains(grey, start.Lines("ColumnLock")[0]);
-        Assert.Contains("corner=UpperLeft axis=Horizontal", grid[0]);
+        Assert.Contains("corner=UpperLeft axis=Horizontal constraint=FixedColumnCount", grid[0]);
         Assert.Contains("cell=(256.00, 256.00)", grid[1]);
         Assert.Contains("min=256x256", grid[1]);
         Assert.Contains("spacing=(5.00, 5.00)", grid[2]);
@@ -156,22 +156,34 @@ public class Issue5Tests
     }
 
     [Fact]
-    public void ShiftClickMovesImagesIntoAndOutOfTheSelectedGrid()
+    public void ShiftClickMovesImagesIntoAndOutOfTheSelectedGridWhichKeepsItsSettingsAndTheImagesSize()
     {
         string image = RUIs + "/Replicator(Clone)/Image";
         var shiftClick = new[] { "key LeftShift down", "click " + image, "key LeftShift up", "frame", "show " + RUIs };
-        Run(new[] { "set " + Replicator + "Middle/AlphaSlider 0.5" }.Concat(Start.Chord("P", "LeftControl", "LeftMenu"))
-            .Concat(new[] { "frame", "click " + RUIs + "/Grid(Clone) right" }).Concat(shiftClick)
+        // A vertical, column-locked grid; then, in Edit, a second formatter and a second ability's replicator.
+        Run(new[] { "set " + Replicator + "Middle/AlphaSlider 0.5", "set " + Replicator + "Middle/ImageSlider 100",
+                "click " + Formatter + "Middle/Vertical", "click " + Formatter + "Middle/ColumnLock" }
+            .Concat(Start.Chord("P", "LeftControl", "LeftMenu"))
+            .Concat(new[] { "frame", "click " + Tab + "/Formatters/Create", "click " + Tab + "/Abilities/Create", "frame",
+                "click " + Ability + "[1]/Middle/AddReplicator", "frame", "click " + RUIs + "/Grid(Clone) right" }).Concat(shiftClick)
+            .Concat(shiftClick.Select(c => c.Replace("Replicator(Clone)", "Replicator(Clone)[1]")))
             .Concat(shiftClick.Select(c => c.Replace("Replicator(Clone)", "Grid(Clone)")))
-            .Concat(shiftClick.Take(3)).Concat(new[] { "click " + Formatter + "Top/Remove", "frame", "show " + RUIs }).ToArray());
-        // Each `show` of the RUIs: the grid and the replicator, each followed by the image where it sits.
+            .Concat(shiftClick.Take(3)).Concat(new[] { "click " + Tab + "/Formatters/FormatterInspector(Clone)[1]/Top/Remove",
+                "click " + Formatter + "Top/Remove", "frame", "show " + RUIs }).ToArray());
+        // Each `show` of the RUIs: grids and replicators, each followed by the images it holds.
         var shows = start.Output.Split(new[] { "RUIs [" }, System.StringSplitOptions.None).Skip(1).ToArray();
         Assert.Contains("Selected: Grid(Clone)", start.Output);
-        Assert.Matches(@"\n  Grid\(Clone\)[^\n]*\n    Image \[active\] size=\(50\.00, 50\.00\)[^\n]* alpha=1\n", shows[0]);
-        Assert.Matches(@"\n  Replicator\(Clone\)[^\n]*\n    Image \[active\] size=\(50\.00, 50\.00\) pos=\((?!0\.00, 0\.00)[^\n]* alpha=0\.5\n", shows[1]);
-        Assert.DoesNotMatch(@"Grid\(Clone\)[^\n]*\n    Image", shows[1]);
-        Assert.Matches(@"\n  Replicator\(Clone\)[^\n]*\n    Image [^\n]* alpha=0\.5\n", shows[2]);
-        Assert.DoesNotContain("Grid(Clone)", shows[2]);
-        Assert.Contains("Destroying Grid", shows[1]);
+        Assert.Matches(@"\n  Grid\(Clone\)[^\n]*\n    Image \[active\] size=\(100\.00, 100\.00\)[^\n]* alpha=1\n", shows[0]);
+        // The grid made in Edit is in Edit: background and collider on.
+        string madeInEdit = shows[0].Split('\n').Last(l => l.StartsWith("  Grid(Clone) ["));
+        Assert.Contains(" image color", madeInEdit);
+        Assert.Contains(" collider size", madeInEdit);
+        Assert.Matches(@"\n  Grid\(Clone\)[^\n]*\n    Image [^\n]*\n    Image \[active\] size=\(50\.00, 50\.00\)", shows[1]);
+        Assert.Matches(@"\n  Grid\(Clone\)[^\n]*axis=Vertical constraint=FixedRowCount[^\n]*\n    Image \[active\] size=\(50\.00, 50\.00\)[^\n]*\n  Replicator", shows[2]);
+        Assert.Matches(@"\n  Replicator\(Clone\)[^\n]*\n    Image \[active\] size=\(100\.00, 100\.00\) pos=\((?!0\.00, 0\.00)[^\n]* alpha=0\.5\n", shows[2]);
+        Assert.Matches(@"\n  Replicator\(Clone\)[^\n]*\n    Image [^\n]* alpha=0\.5\n", shows[3]);
+        Assert.Equal(2, shows[3].Split('\n').Count(l => l.StartsWith("    Image [")));
+        Assert.DoesNotContain("Grid(Clone)", shows[3]);
+        Assert.Contains("Destroying Grid", shows[2]);
     }
 }

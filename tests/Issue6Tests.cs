@@ -33,13 +33,22 @@ public class Issue6Tests
     }
 
     [Fact]
-    public void KeyBindButtonGathersTheNextKeyReleaseIntoTheRowsBinding()
+    public void KeyBindButtonGathersTheNextKeyReleaseIntoTheRowsBindingAndInspectorsBindTheirComponentsToggle()
     {
         var start = new Start();
+        string components = Menu + "/Content/Components", ability = components + "/Abilities/AbilityInspector(Clone)";
+        string formatter = components + "/Formatters/FormatterInspector(Clone)", prompt = "show UI/Canvas/HotkeyPrompt/Panel";
         var bind = new[] { "click " + Row + "/KeyBind", "show UI/Canvas/HotkeyPrompt/Panel" };
         var shown = new[] { "show " + Row + "/Details/Hotkey", "show UI/Canvas/HotkeyPrompt/Panel" };
         var hideShow = new[] { "click " + Row + "/HideShow", "show " + Row + "/Details", "show " + Row + "/HideShow/UpArrow", "show " + Row + "/HideShow/DownArrow" };
-        start.Run(Seq("frame", MenuKey, "frame", "click " + Menu + "/Buttons/Options", "frame",
+        start.Run(Seq("frame", MenuKey, "frame",
+            // An ability with a replicator and a formatter bind their toggles before the Hotkeys tab is ever opened.
+            "click " + Menu + "/Buttons/Components", "frame", "click " + components + "/Abilities/HideShow", "click " + components + "/Abilities/Create",
+            "click " + components + "/Formatters/HideShow", "click " + components + "/Formatters/Create", "frame", "click " + ability + "/Middle/AddReplicator", "frame",
+            "click " + ability + "/Top/HotKeyToggle", prompt, Start.Chord("L", "LeftControl", "LeftShift"), prompt,
+            "click " + formatter + "/Top/HotKeyToggle", prompt, "key F9", prompt, Start.Chord("L", "LeftControl", "LeftShift"), "key F9", "frame",
+            "show " + components, "show UI/Canvas/RUIs",
+            "click " + Menu + "/Buttons/Options", "frame",
             "click " + Menu + "/Content/Options/Selectors/HotkeysSelector", "frame", "show " + Row + "/Name", "show " + Row + "/Details/Hotkey",
             bind, Start.Chord("K", "LeftControl", "LeftShift"), shown,
             bind, "key Escape", shown,
@@ -49,8 +58,14 @@ public class Issue6Tests
         Assert.Contains("text=\"Ability 1\"", Shown(start, "Name")[0]);
         Assert.Equal(new[] { "Nothing", "CTRL + SHIFT + K", "CTRL + SHIFT + K", "Nothing", "CTRL + ALT + O" },
             Shown(start, "Hotkey").Select(l => l.Split('"')[1]));
-        Assert.Equal(Enumerable.Repeat(new[] { "[active]", "[inactive]" }, 4).SelectMany(s => s), States(start, "Panel"));
-        Assert.All(start.Output.Split('\n').Where(l => l.TrimStart().StartsWith("Title [")), l => Assert.Contains("text=\"Ability 1 Activate Toggle\"", l));
+        Assert.Equal(Enumerable.Repeat(new[] { "[active]", "[inactive]" }, 6).SelectMany(s => s), States(start, "Panel"));
+        Assert.Equal(new[] { "Ability", "Ability", "Formatter", "Formatter" }.Concat(Enumerable.Repeat("Ability 1", 8)).Select(n => n + " Activate Toggle"),
+            start.Output.Split('\n').Where(l => l.TrimStart().StartsWith("Title [")).Select(l => l.Split('"')[1]));
+        // Each bound chord ran its inspector's ToggleActivation; the replicator inspector's hides the image.
+        Assert.Contains("isActive=False", start.Line("AbilityInspector(Clone)"));
+        Assert.Contains("isActive=False", start.Line("FormatterInspector(Clone)"));
+        Assert.All(start.Lines("CheckMark").Take(3), l => Assert.Contains("[inactive]", l));
+        Assert.Contains("Image [inactive]", start.Lines("Image")[0]);
         Assert.Equal(new[] { "[active]", "[inactive]" }, States(start, "MainMenu"));
         Assert.Equal(new[] { "[inactive]", "[active]" }, States(start, "Details"));
         Assert.Equal(new[] { "[inactive]", "[active]" }, States(start, "UpArrow"));

@@ -186,17 +186,27 @@ namespace UnityEngine
             return components.Where(c => !c.destroyed && (includeInactive || c.owner.activeInHierarchy)).OfType<T>().ToArray();
         }
 
-        /// <summary>The object at a path of names from a root object ("Canvas/Menu/Header").</summary>
+        /// <summary>
+        /// The object at a path of names from a root object ("Canvas/Menu/Header"); a part ending in
+        /// [N] names the N-th (from 0) child of that name ("RUIs/Replicator(Clone)[1]").
+        /// </summary>
         public static GameObject FindPath(string path, bool includeInactive)
         {
             var parts = path.Trim('/').Split('/');
             foreach (var root in Roots.Where(r => r.name == parts[0]))
             {
                 var t = root.transform;
-                for (int i = 1; i < parts.Length && t != null; i++) t = t.Find(parts[i]);
+                for (int i = 1; i < parts.Length && t != null; i++) t = FindChild(t, parts[i]);
                 if (t != null && (includeInactive || t.gameObject.activeInHierarchy)) return t.gameObject;
             }
             return null;
+        }
+
+        static Transform FindChild(Transform parent, string part)
+        {
+            var match = System.Text.RegularExpressions.Regex.Match(part, @"^(.*)\[(\d+)\]$");
+            if (!match.Success) return parent.Find(part);
+            return parent.Cast<Transform>().Where(c => c.name == match.Groups[1].Value).ElementAtOrDefault(int.Parse(match.Groups[2].Value));
         }
 
         // ---- Instantiate ----
