@@ -47,6 +47,8 @@ public class ProfileController : MonoBehaviour
         }
         profileSelector.ClearOptions();
         profileSelector.AddOptions(profiles.Select(profile => profile.Name).ToList());
+        // Shows the profile in use without loading it again.
+        profileSelector.SetValueWithoutNotify(profiles.FindIndex(profile => profile.Name == ES3AutoSaveMgr.Current.settings.path));
     }
 
     public void LoadProfile()
@@ -115,5 +117,11 @@ public class ProfileController : MonoBehaviour
     {
         File.Delete(Path.Combine(Application.persistentDataPath, ES3AutoSaveMgr.Current.settings.path));
         LoadProfileFileNames();
+        // The first remaining profile becomes the one in use.
+        if (profiles.Count > 0)
+        {
+            profileSelector.SetValueWithoutNotify(0);
+            LoadProfile();
+        }
     }
 }

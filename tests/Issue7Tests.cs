@@ -35,25 +35,37 @@ public class Issue7Tests
     }
 
     [Fact]
-    public void ProfileButtonsMakeCopyAndDeleteFilesAndTheDropdownLoadsOne()
+    public void ProfileButtonsMakeCopyAndDeleteFilesAndTheDropdownShowsAndLoadsTheOneInUse()
     {
         var start = new Start();
         string profiles = $"{Options}/Profiles";
-        start.Run(Run($"type {Options}/Graphics/FPSInput 144", $"click {Options}/Selectors/ProfilesSelector", $"click {profiles}/SaveProfile",
+        string[] shown = { $"show {profiles}/ProfileSelector", $"show {Options}/Graphics" };
+        // Each show: the dropdown's entry names the profile whose values are loaded. Profile1 has
+        // 144 without vsync; Profile2, and its copy Profile3, vsync (60).
+        void ShownIsLoaded(int show)
+        {
+            string selector = start.Lines("ProfileSelector")[show];
+            string entry = DropdownOptions(selector)[int.Parse(selector.Split(new[] { "dropdown=" }, StringSplitOptions.None)[1].Split(' ')[0])];
+            bool first = entry == "Profile1Data.es3";
+            Assert.Contains(first ? "input=\"144\"" : "input=\"60\"", start.Lines("FPSInput")[show]);
+            Assert.Contains(first ? "isOn=False" : "isOn=True", start.Lines("VSync")[show]);
+        }
+        start.Run(Run(new[] { $"type {Options}/Graphics/FPSInput 144", $"click {Options}/Selectors/ProfilesSelector", $"click {profiles}/SaveProfile",
             $"set {Options}/Graphics/VSync true", $"click {profiles}/NewProfile", $"click {profiles}/CopyProfile",
-            $"click {profiles}/DeleteProfile", $"show {profiles}/ProfileSelector", "quit"));
+            $"click {profiles}/DeleteProfile" }.Concat(shown).Append("quit").ToArray()));
         Assert.Equal(new[] { "Profile1Data.es3", "Profile3Data.es3" }, DropdownOptions(start.Line("ProfileSelector")).OrderBy(n => n));
-        Assert.Equal(new[] { "Profile1Data.es3", "Profile2Data.es3", "Profile3Data.es3" },
+        // The first remaining profile is loaded, and the deleted one is not written back at quit.
+        ShownIsLoaded(0);
+        Assert.Equal(new[] { "Profile1Data.es3", "Profile3Data.es3" },
             Directory.GetFiles(Path.Combine(start.DataPath, "persistent")).Select(Path.GetFileName).OrderBy(n => n));
         Assert.Equal("", start.Errors);
 
-        // The start loads Profile1 (144, no vsync); Profile2, saved at quit, and its copy Profile3 have vsync (60).
-        start.Run(Run($"click {Options}/Selectors/ProfilesSelector", $"set {Options}/Graphics/VSync true", $"set {profiles}/ProfileSelector 1",
-            $"show {profiles}/ProfileSelector", $"click {Options}/Selectors/GraphicsSelector", $"show {Options}/Graphics", "quit"));
-        string chosen = DropdownOptions(start.Line("ProfileSelector"))[1];
-        bool first = chosen == "Profile1Data.es3";
-        Assert.Contains(first ? "input=\"144\"" : "input=\"60\"", start.Line("FPSInput"));
-        Assert.Contains(first ? "isOn=False" : "isOn=True", start.Line("VSync"));
+        // The start loads Profile1; choosing each entry loads it, and a rescan keeps the one in use.
+        start.Run(Run(new[] { $"click {Options}/Selectors/ProfilesSelector" }.Concat(shown).Concat(new[] { $"set {profiles}/ProfileSelector 0",
+            $"set {profiles}/ProfileSelector 1", $"click {profiles}/SaveProfile" }).Concat(shown).Append("quit").ToArray()));
+        ShownIsLoaded(0);
+        Assert.Contains("input=\"144\"", start.Lines("FPSInput")[0]);
+        ShownIsLoaded(1);
         Assert.Equal("", start.Errors);
     }
 

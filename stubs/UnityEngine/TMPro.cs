@@ -47,6 +47,7 @@ namespace TMPro
                 onValueChanged.Invoke(v);
             }
         }
+        public void SetValueWithoutNotify(int input) => current = Math.Max(0, Math.Min(input, options.Count - 1));
         public void ClearOptions() { options.Clear(); current = 0; }
         public void AddOptions(List<string> texts) { foreach (var t in texts) options.Add(new OptionData(t)); }
     }
