@@ -73,6 +73,11 @@ public class AppSettings : MonoBehaviour
         graphicsController.SetEvents();
     }
 
+    private void OnDestroy()
+    {
+        MainUIController.OnUIStateChange -= AutoSaveAfterEditMode;
+    }
+
     /// <summary>
     /// Saves once when the UI leaves Edit for Active; the check reads uiState, which must still
     /// hold the old state when the event fires.

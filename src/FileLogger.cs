@@ -116,6 +116,7 @@ public class FileLogger
         if (logOptions.DeleteSize <= 0) return;
 
         FileInfo fileInfo = new FileInfo(logOptions.GetFullPath());
+        if (!fileInfo.Exists) return;
         long sizeInBytes = fileInfo.Length;
         // Integer division truncates, so a 5.9 MB file counts as 5. With DeleteSize 5 the file is
         // deleted only once it reaches 6 MB.

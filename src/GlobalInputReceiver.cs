@@ -29,7 +29,10 @@ public class GlobalInputReceiver : MonoBehaviour
     }
 
 
-    private void OnDestroy() => RawInput.Stop();
+    private void OnDestroy() {
+        FocusedWindowDetector.OnFocusChanged -= ToggleInput;
+        RawInput.Stop();
+    }
 
     //ToggleInput is assigned to the focus changed event.  Raw input only runs while the game window or this UI's window is focused.
     private void ToggleInput(string isDiablo) {

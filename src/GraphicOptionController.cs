@@ -95,10 +95,10 @@ public class GraphicOptionController : MonoBehaviour
 
 
         //reset the size of the widget regardless of whether you actually intend to at startup.
-        SetMainMenuButtonSize(MainMenuButton.instance.SizeScalar);
+        if (SizeInput != null && SizeSlider != null) SetMainMenuButtonSize(MainMenuButton.instance.SizeScalar);
 
         //reset the framerate at startup
-        SetFrameRate(AppSettings.instance.TargetedFrameRate);
+        if (FPSInput != null) SetFrameRate(AppSettings.instance.TargetedFrameRate);
 
     }
 

@@ -142,7 +142,7 @@ public class GridFormatterOverride : QuareroUIBase
         children.Add(image);
         // Holding LeftShift while adding keeps the image interactable.
         if (!UnityRawInput.RawInput.IsKeyDown(UnityRawInput.RawKey.LeftShift)) image.IsInteractable = false;
-        image.OverrideAlpha = true;
+        image.OverrideAlpha = enableChildAlphaOverride;
         image.OverrideSize = true;
         FitBoxColliderToRect();
         layoutElement.minHeight = ElementSize;

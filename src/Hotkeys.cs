@@ -92,8 +92,7 @@ public class Hotkeys : SerializedMonoBehaviour
         if (key == RawKey.Delete) inputToChange.UpdateInput(null, false, false, false);
         else if (key != RawKey.Escape) inputToChange.UpdateInput(key, RawInput.IsKeyDown(RawKey.LeftShift), RawInput.IsKeyDown(RawKey.LeftControl), RawInput.IsKeyDown(RawKey.LeftMenu));
 
-        // The handler stays attached, so the next key release takes the null branch and detaches
-        // it.
+        RawInput.OnKeyUp -= GetKeyData;
         OnInputChanged?.Invoke(inputToChange);
         inputToChange = null;
         State = HotkeyState.Active;

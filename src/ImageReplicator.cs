@@ -43,11 +43,14 @@ public class ImageReplicator : MonoBehaviour
 
     private void Start()
     {
-        // The lambda passes the Src field by ref, so the click handler writes the field directly.
-        // It is never unsubscribed, so the handler outlives this component.
-        RawInput.OnKeyDown += key => GetSrcPosition(key, ref Src);
+        RawInput.OnKeyDown += OnKeyDown;
         Debug.Log("Current SRC: " + Src.ToString());
     }
+
+    // Passes the Src field by ref, so the click handler writes the field directly.
+    private void OnKeyDown(RawKey key) => GetSrcPosition(key, ref Src);
+
+    private void OnDestroy() => RawInput.OnKeyDown -= OnKeyDown;
 
 
     private void Update()
@@ -112,7 +115,8 @@ public class ImageReplicator : MonoBehaviour
         }
     }
     /// <summary>
-    /// Runs every frame while replicating, and each frame makes a new Texture2D and a new Sprite.
+    /// Runs every frame while replicating, and each frame makes a new Texture2D and a new Sprite in
+    /// place of the last frame's.
     /// </summary>
     private void CaptureScreenArea()
     {
@@ -121,6 +125,12 @@ public class ImageReplicator : MonoBehaviour
 
         Bitmap screenShot = ScreenCapture.CaptureScreen(captureWidth, captureHeight, (int)Src.x, (int)Src.y);
         Texture2D texture2D = BitmapToTexture2D(screenShot);
+        screenShot.Dispose();
+        if (rmImage.image.sprite != null)
+        {
+            Destroy(rmImage.image.sprite.texture);
+            Destroy(rmImage.image.sprite);
+        }
         rmImage.image.sprite = Sprite.Create(texture2D, new Rect(0f, 0f, texture2D.width, texture2D.height), Vector2.one * 0.5f);
     }
 

@@ -24,7 +24,7 @@ public class KeyboardInputReceiver : MonoBehaviour
 
 
     private void OnDestroy() {
-
+        sPipe?.Dispose();
     }
 
     private void LateUpdate()

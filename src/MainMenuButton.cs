@@ -47,6 +47,7 @@ public class MainMenuButton : MonoBehaviour, IPointerDownHandler, IPointerUpHand
         }
 
         rect = GetComponent<RectTransform>();
+        currentPos = rect.position;
 
         iconButton.onClick.AddListener(() 
             => {
@@ -120,13 +121,13 @@ public class MainMenuButton : MonoBehaviour, IPointerDownHandler, IPointerUpHand
     }
 
     /// <summary>
-    /// Only the height uses the clamped scalar, from 0.25 to 3. The width keeps size*SizeScalar.
+    /// Both sides use the clamped scalar, from 0.25 to 3; SizeScalar is left as it is.
     /// </summary>
     public void UpdateSize(float scalar)
     {
         scalar = Mathf.Clamp(scalar, .25f, 3f);
         rect = GetComponent<RectTransform>();
-        rect.sizeDelta = new Vector2(size * SizeScalar, size * scalar);
+        rect.sizeDelta = new Vector2(size * scalar, size * scalar);
     }
     public void SetSizeScalar(float t)
     {

@@ -5,9 +5,10 @@ using UnityEngine;
 public class MapBuilder : MonoBehaviour
 {
     /// <summary>
-    /// Application.dataPath is read in a static initializer, when the class is first touched.
+    /// Application.dataPath is read each time the path is asked for, not while the engine builds
+    /// the component.
     /// </summary>
-    [SerializeField] public static readonly string assetPath = Application.dataPath + "/MapTiles/map_tiles";
+    public static string assetPath => Application.dataPath + "/MapTiles/map_tiles";
     private Dictionary<int, List<string>> VertByRowData = new Dictionary<int, List<string>>();
     private int mapLevel;
 

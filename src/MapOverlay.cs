@@ -20,13 +20,11 @@ public class MapOverlay : MonoBehaviour
     public Vector2 movementVector = new Vector2(0,0);
     public float movementSpeed = 10;
     /// <summary>
-    /// The inversion vector is set only when the new value differs from allowMovement, not from the
-    /// old isInvert.
+    /// The inversion vector is set only when the new value differs from the old isInvert.
     /// </summary>
     public bool IsInvert { get => isInvert; set
         {
-            isInvert = value;
-            if(value != allowMovement)
+            if(value != isInvert)
             {
                 if(value)
                 {
@@ -37,6 +35,7 @@ public class MapOverlay : MonoBehaviour
                     invertVectorControl = Vector2.one * -1f;
                 }
             }
+            isInvert = value;
         } }
 
     /// <summary>

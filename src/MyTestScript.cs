@@ -18,9 +18,13 @@ public class MyTestScript : MonoBehaviour
         if (text == null)
             text = GetComponent<TextMeshProUGUI>();
 
-        // The handler is added here and never removed, so the event keeps a reference after this
-        // object is destroyed.
+        // The handler is added here and removed in OnDestroy.
         FocusedWindowDetector.OnFocusChanged += this.UpdateText;
+    }
+
+    private void OnDestroy()
+    {
+        FocusedWindowDetector.OnFocusChanged -= this.UpdateText;
     }
 
     public void UpdateText(string message)

@@ -82,7 +82,7 @@ public class PanelController : MonoBehaviour
 
     private void SetSelectorColor(int index)
     {
-        Color red = new Color(207, 0, 0);
+        Color red = new Color32(207, 0, 0, 255);
 
         foreach (Image underline in selectorUnderlines)
         {

@@ -13,7 +13,7 @@ public class ProcessMonitor : MonoBehaviour
     private static List<string> targetProcessNames = new List<string>();
 
     private static Thread monitorThread;
-    private static bool foundApp = false;
+    private static HashSet<string> foundApps = new HashSet<string>();
     public static bool canQuit = false;
     public static Action OnTargetExited;
 
@@ -45,24 +45,26 @@ public class ProcessMonitor : MonoBehaviour
     {
         while (true)
         {
-            foreach (string targetProcessName in targetProcessNames)
+            string[] names;
+            lock (targetProcessNames) names = targetProcessNames.ToArray();
+            foreach (string targetProcessName in names)
             {
                 Process[] processes = Process.GetProcessesByName(targetProcessName);
 
                 if (processes.Length > 0)
                 {
-                    // The flag is never reset, so after the first sighting any listed name that is
-                    // absent counts as exited.
-                    foundApp = true;
+                    // Each name is tracked on its own, so only a name that was seen counts as exited.
+                    foundApps.Add(targetProcessName);
                 }
                 else
                 {
-                    if (foundApp)
+                    if (foundApps.Contains(targetProcessName))
                     {
                         if (AppSettings.AutoQuit)
                             canQuit = true;
                     }
                 }
+                foreach (Process process in processes) process.Dispose();
             }
 
             // Wait for 5 seconds before checking again
@@ -87,8 +89,11 @@ public class ProcessMonitor : MonoBehaviour
 
     public static void UpdateProcessList(List<string> processesToTarget)
     {
-        // Replaces the list in place; the monitor thread reads this same list.
-        targetProcessNames.Clear();
-        targetProcessNames.AddRange(processesToTarget);
+        // Replaces the list in place, under the lock the monitor thread takes to copy it.
+        lock (targetProcessNames)
+        {
+            targetProcessNames.Clear();
+            targetProcessNames.AddRange(processesToTarget);
+        }
     }
 }

@@ -53,7 +53,7 @@ public abstract class QuareroUIBase : MonoBehaviour, IPointerDownHandler, IPoint
         get { return isInteractable; }
         set
         {
-            if (boxCollider != null)
+            if (boxCollider != null && !overrideInteract)
                 boxCollider.enabled = value;
             isInteractable = value;
         }
@@ -251,18 +251,18 @@ public abstract class QuareroUIBase : MonoBehaviour, IPointerDownHandler, IPoint
     }
 
     /// <summary>
-    /// Picks random offsets up to 200 px until a box the size of the rect hits no 2D collider, then
-    /// clamps it inside the screen; it recurses and does not stop while every spot overlaps.
+    /// Picks random offsets up to 200 px until a box the size of the rect hits no 2D collider but its
+    /// own, then clamps it inside the screen; after that many tries it takes the last spot anyway.
     /// </summary>
-    public void MoveTowardsCenter()
+    public void MoveTowardsCenter(int tries = 100)
     {
         Vector3 checkPoint = rect.position;
         checkPoint += new Vector3(UnityEngine.Random.Range(-200f, 200f), UnityEngine.Random.Range(-200f, 200f), 0);
         var hits = Physics2D.OverlapBoxAll(new Vector2(checkPoint.x, checkPoint.y), rect.sizeDelta, 0);
 
-        if (hits.Length != 0)
+        if (Array.Exists(hits, hit => hit != boxCollider) && tries > 0)
         {
-            MoveTowardsCenter();
+            MoveTowardsCenter(tries - 1);
         }
         else
         {
@@ -270,8 +270,8 @@ public abstract class QuareroUIBase : MonoBehaviour, IPointerDownHandler, IPoint
             Vector3 Final = rect.position;
             Vector3 RectSize = rect.sizeDelta;
 
-            Vector3 Bottom_Left = new Vector3(0,0,0);
-            Vector3 Top_Right = new Vector3(Screen.width, Screen.height, 0);
+            Vector3 Bottom_Left = Camera.main.ScreenToWorldPoint(new Vector3(0,0,0));
+            Vector3 Top_Right = Camera.main.ScreenToWorldPoint(new Vector3(Screen.width, Screen.height, 0));
 
             // The half size margin keeps a center-pivot rect fully on screen; with width 1920 and
             // rect width 100, x stays within 50 to 1870.

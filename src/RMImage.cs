@@ -21,15 +21,15 @@ public class RMImage : QuareroUIBase
     {
         GetLocalComponents();
         image = GetComponent<Image>();
-        // GetComponentInChildren also checks this object first, so this can return the main Image.
-        glowImage = GetComponentInChildren<Image>();
+        // GetComponentsInChildren also lists this object's own Image, which is skipped.
+        glowImage = Array.Find(GetComponentsInChildren<Image>(), i => i != image);
     }
 
     protected override void Start()
     {
         base.Start();
         image = GetComponent<Image>();
-        glowImage = GetComponentInChildren<Image>();
+        glowImage = Array.Find(GetComponentsInChildren<Image>(), i => i != image);
         // The square size is read from the current rect width.
         Size = (int)rect.sizeDelta.x;
     }

@@ -52,7 +52,10 @@ public class ReplicatorComponentInspector : BaseComponentInspector
         if (replicator)
             Debug.Log("Inspectors Replicator's Source: " + replicator.Src.ToString());
         else
+        {
             Debug.Log("Replicator is null");
+            return;
+        }
         
         // Start subscribes again after SetReplicator did, so the handler can run twice per click.
         replicator.OnNewPixelCoordsByMouseClick += UpdateInspectorWithNewCoords;
@@ -112,10 +115,9 @@ public class ReplicatorComponentInspector : BaseComponentInspector
 
     public void ValidateXPixelInput()
     {
-        if (XPixel.text.Length > 0)
+        // Empty or non-numeric text is skipped.
+        if (int.TryParse(XPixel.text, out int Xvalue))
         {
-            // Convert.ToInt32 throws on non-numeric text; only empty text is skipped.
-            int Xvalue = Convert.ToInt32(XPixel.text);
             // Keeps the whole capture square inside the screen: width 1920 and size 75 allow X up
             // to 1845.
             if (Xvalue > Screen.width - (int)captureSlider.value)
@@ -150,9 +152,8 @@ public class ReplicatorComponentInspector : BaseComponentInspector
 
     public void ValidateYPixelInput()
     {
-        if (YPixel.text.Length > 0)
+        if (int.TryParse(YPixel.text, out int Yvalue))
         {
-            int Yvalue = Convert.ToInt32(YPixel.text);
             // Same bound as X using screen height: 1080 and size 75 allow Y up to 1005.
             if (Yvalue > Screen.height - (int)captureSlider.value)
             {
@@ -273,13 +274,14 @@ public class ReplicatorComponentInspector : BaseComponentInspector
             // Assumes the owner is an AbilityComponent; any other type gives null here.
             AbilityComponent abilityCom = myComponent as AbilityComponent;
             abilityCom.replicator = null;
-            aComponent.ShowReplicatorButton();
+            if (aComponent != null)
+                aComponent.ShowReplicatorButton();
         }
 
         MainUIController.Instance.DestroyImageReplicator(replicator);
 
-        // aComponent is used before its null check below.
-        aComponent.RemoveSubComponent(this);
+        if (aComponent != null)
+            aComponent.RemoveSubComponent(this);
 
         // Base cleanup runs after this is removed from the parent so the layout rebuild sees the
         // final set.

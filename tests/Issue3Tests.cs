@@ -48,7 +48,8 @@ public class Issue3Tests
     [Fact]
     public void MainMenuButtonTogglesOnClickAndDragsWithoutTogglingUnlessCtrlOrLocked()
     {
-        var start = Run(OpenMenu, new[] { $"show {Menu}", "mouse 100 100", $"down {Button}", "mouse 300 250", "frame", "up", "frame", $"show {Button}", $"show {Menu}",
+        // The first press lasts a frame, as a user's does.
+        var start = Run(new[] { "frame", $"down {Button}", "frame", "up", "frame" }, new[] { $"show {Menu}", "mouse 100 100", $"down {Button}", "mouse 300 250", "frame", "up", "frame", $"show {Button}", $"show {Menu}",
             "key LeftControl down", $"down {Button}", "mouse 400 400", "frame", "up", "key LeftControl up", $"show {Button}",
             $"click {Menu}/Buttons/Options", "frame", $"set {Graphics}/LockButton true", $"down {Button}", "mouse 500 500", "frame", "up", $"show {Button}" });
         // Opened by the click, still open after the drag's release; the button stays where the first drag left it.
@@ -90,7 +91,7 @@ public class Issue3Tests
                 $"click {Button}", $"click {Button}", "frame", $"show {Menu}/Header/HeaderText" });
         var headers = start.Lines("HeaderText");
         var panels = ActiveChildren(start, "Options");
-        var underlines = start.Lines("Underline").Select(l => l.Contains("RGBA(207.000, 0.000, 0.000")).ToArray();
+        var underlines = start.Lines("Underline").Select(l => l.Contains("RGBA(0.812, 0.000, 0.000")).ToArray();
         var names = new[] { "Graphics", "Profiles", "Hotkeys" };
         for (int i = 0; i < names.Length; i++)
         {

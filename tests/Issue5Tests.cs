@@ -160,8 +160,8 @@ public class Issue5Tests
     {
         string image = RUIs + "/Replicator(Clone)/Image";
         var shiftClick = new[] { "key LeftShift down", "click " + image, "key LeftShift up", "frame", "show " + RUIs };
-        // A vertical, column-locked grid; then, in Edit, a second formatter and a second ability's replicator.
-        Run(new[] { "set " + Replicator + "Middle/AlphaSlider 0.5", "set " + Replicator + "Middle/ImageSlider 100",
+        // A 256 image (too big to leave the grid clear of its own collider) and a vertical, column-locked grid; then, in Edit, a second formatter and a second ability's replicator.
+        Run(new[] { "set " + Replicator + "Middle/AlphaSlider 0.5", "set " + Replicator + "Middle/ImageSlider 256",
                 "click " + Formatter + "Middle/Vertical", "click " + Formatter + "Middle/ColumnLock" }
             .Concat(Start.Chord("P", "LeftControl", "LeftMenu"))
             .Concat(new[] { "frame", "click " + Tab + "/Formatters/Create", "click " + Tab + "/Abilities/Create", "frame",
@@ -173,14 +173,14 @@ public class Issue5Tests
         // Each `show` of the RUIs: grids and replicators, each followed by the images it holds.
         var shows = start.Output.Split(new[] { "RUIs [" }, System.StringSplitOptions.None).Skip(1).ToArray();
         Assert.Contains("Selected: Grid(Clone)", start.Output);
-        Assert.Matches(@"\n  Grid\(Clone\)[^\n]*\n    Image \[active\] size=\(100\.00, 100\.00\)[^\n]* alpha=1\n", shows[0]);
+        Assert.Matches(@"\n  Grid\(Clone\)[^\n]*\n    Image \[active\] size=\(256\.00, 256\.00\)[^\n]* alpha=1\n", shows[0]);
         // The grid made in Edit is in Edit: background and collider on.
         string madeInEdit = shows[0].Split('\n').Last(l => l.StartsWith("  Grid(Clone) ["));
         Assert.Contains(" image color", madeInEdit);
         Assert.Contains(" collider size", madeInEdit);
         Assert.Matches(@"\n  Grid\(Clone\)[^\n]*\n    Image [^\n]*\n    Image \[active\] size=\(50\.00, 50\.00\)", shows[1]);
         Assert.Matches(@"\n  Grid\(Clone\)[^\n]*axis=Vertical constraint=FixedRowCount[^\n]*\n    Image \[active\] size=\(50\.00, 50\.00\)[^\n]*\n  Replicator", shows[2]);
-        Assert.Matches(@"\n  Replicator\(Clone\)[^\n]*\n    Image \[active\] size=\(100\.00, 100\.00\) pos=\((?!0\.00, 0\.00)[^\n]* alpha=0\.5\n", shows[2]);
+        Assert.Matches(@"\n  Replicator\(Clone\)[^\n]*\n    Image \[active\] size=\(256\.00, 256\.00\) pos=\((?!0\.00, 0\.00)[^\n]* alpha=0\.5\n", shows[2]);
         Assert.Matches(@"\n  Replicator\(Clone\)[^\n]*\n    Image [^\n]* alpha=0\.5\n", shows[3]);
         Assert.Equal(2, shows[3].Split('\n').Count(l => l.StartsWith("    Image [")));
         Assert.DoesNotContain("Grid(Clone)", shows[3]);

@@ -282,6 +282,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Vector3_op_UnaryNegation()
 		{
 			UnityEngine.Vector3 arg1 = new UnityEngine.Vector3();
+			UnityEngine.Vector3 output = -arg1;
 			StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3> invoker = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3>(null);
 			invoker.Invoke(null, arg1);
 			invoker.Invoke(null);
@@ -451,6 +452,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Vector2_op_UnaryNegation()
 		{
 			UnityEngine.Vector2 arg1 = new UnityEngine.Vector2();
+			UnityEngine.Vector2 output = -arg1;
 			StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2> invoker = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>(null);
 			invoker.Invoke(null, arg1);
 			invoker.Invoke(null);
@@ -561,6 +563,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Vector4_op_UnaryNegation()
 		{
 			UnityEngine.Vector4 arg1 = new UnityEngine.Vector4();
+			UnityEngine.Vector4 output = -arg1;
 			StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4> invoker = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4>(null);
 			invoker.Invoke(null, arg1);
 			invoker.Invoke(null);
