@@ -3,8 +3,8 @@ using UnityEngine;
 using UnityRawInput;
 using Xunit;
 
-/// <summary>Issue 6: hotkey bindings, their rebinding prompt, and the raw input device.</summary>
-public class Issue6Tests
+/// <summary>Hotkey bindings, their rebinding prompt, and the raw input device.</summary>
+public class HotkeyTests
 {
     const string Menu = "UI/Canvas/MainMenu", Row = Menu + "/Content/Options/Hotkeys/AbilityRow";
     static readonly string[] MenuKey = Start.Chord("O", "LeftControl", "LeftMenu");

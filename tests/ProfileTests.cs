@@ -6,7 +6,7 @@ using TMPro;
 using UnityEngine;
 using Xunit;
 
-public class Issue7Tests
+public class ProfileTests
 {
     const string Options = "UI/Canvas/MainMenu/Content/Options";
     static readonly string[] OpenOptions = { "frame", "click UI/Canvas/MainMenuButton", "frame", "click UI/Canvas/MainMenu/Buttons/Options", "frame" };

@@ -3,8 +3,8 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Issue 3: the overlay's screens (menu button, menu, options, edit mode, widgets, windows, map overlay).</summary>
-public class Issue3Tests
+/// <summary>The overlay's screens (menu button, menu, options, edit mode, widgets, windows, map overlay).</summary>
+public class OverlayScreenTests
 {
     const string Button = "UI/Canvas/MainMenuButton", Menu = "UI/Canvas/MainMenu", Graphics = Menu + "/Content/Options/Graphics";
     const string Components = Menu + "/Content/Components", RUIs = "UI/Canvas/RUIs";

@@ -4,7 +4,7 @@ using System.Linq;
 using Xunit;
 
 /// <summary>The desktop calls on the stand-in desktop: focus following, screen capture, source picking.</summary>
-public class Issue4Tests
+public class DesktopTests
 {
     const string Abilities = "UI/Canvas/MainMenu/Content/Components/Abilities";
     const string Inspector = Abilities + "/AbilityInspector(Clone)/Middle/ReplicatorInspector(Clone)/Middle";

@@ -4,7 +4,7 @@ using System.Linq;
 using Xunit;
 
 /// <summary>The Components tab: sections, ability inspectors with their replicator, grid formatters.</summary>
-public class Issue5Tests
+public class ComponentTests
 {
     const string Tab = "UI/Canvas/MainMenu/Content/Components";
     const string Ability = Tab + "/Abilities/AbilityInspector(Clone)";

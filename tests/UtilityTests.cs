@@ -8,13 +8,13 @@ using RockLib.Messaging.NamedPipes;
 using Xunit;
 
 /// <summary>Auto quit, pipe messages, the file logger, Hell Tide times, the map builder and tile folders.</summary>
-public class Issue8Tests
+public class UtilityTests
 {
     static Action Wait(int milliseconds) => () => Thread.Sleep(milliseconds);
 
     static string TempDir()
     {
-        var dir = Path.Combine(Path.GetTempPath(), "issue8-" + Guid.NewGuid().ToString("N"));
+        var dir = Path.Combine(Path.GetTempPath(), "utility-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(dir);
         return dir;
     }
