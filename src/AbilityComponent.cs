@@ -12,7 +12,7 @@ public class AbilityComponent : BaseComponent
     /// </summary>
     public AbilityComponent(string name) : base()
     {
-        base.Name = name;
+        Name = name;
         Hotkeys.Instance.AddNewHotKey(this, toggle);
         isActive = true;
     }
@@ -23,7 +23,7 @@ public class AbilityComponent : BaseComponent
     /// </summary>
     ~AbilityComponent()
     {
-        Hotkeys.Instance.RemoveHotKeyKey(this);
+        Hotkeys.Instance.RemoveHotKeys(this);
     }
 
     public void AddReplicator(ImageReplicator replicator)

@@ -20,6 +20,6 @@ public class AbilityFormatterComponent : BaseComponent
     /// </summary>
     ~AbilityFormatterComponent()
     {
-        Hotkeys.Instance.RemoveHotKeyKey(this);
+        Hotkeys.Instance.RemoveHotKeys(this);
     }
 }

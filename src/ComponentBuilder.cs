@@ -81,11 +81,11 @@ public class ComponentBuilder : MonoBehaviour
     }
 
     //null = toggler, false = false, true = true;
-    public void HideShow(bool? t = null)
+    public void HideShow(bool? show = null)
     {
-        if (t != null)
+        if (show != null)
         {
-            isShown = (bool)t;
+            isShown = (bool)show;
         }
         else
         {
@@ -100,7 +100,7 @@ public class ComponentBuilder : MonoBehaviour
         // after the button and headers before it.
         for(int i = buttonIndex; i < transform.childCount; i++)
         {
-            transform.transform.GetChild(i).gameObject.SetActive(isShown);
+            transform.GetChild(i).gameObject.SetActive(isShown);
         }
     }
 

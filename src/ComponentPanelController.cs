@@ -36,21 +36,21 @@ public class ComponentPanelController : MonoBehaviour
 
         //We need to grab a unique name for the ability.
         string name =  "Something Went Wrong";//lets use a placeholder name just in case anything goes wrong.
-        bool tryLimit = false;
-        int t = 0;
+        bool foundName = false;
+        int suffix = 0;
 
         // Picks the lowest free suffix: with "Ability 0" and "Ability 2" taken, the new name is
         // "Ability 1".
-        while (!tryLimit)
+        while (!foundName)
         {
-            if (!IsNameValid(t))
+            if (!IsNameValid(suffix))
             {
-                t++;
+                suffix++;
                 continue;
             }
 
-            tryLimit = true;
-            name = "Ability " + t;
+            foundName = true;
+            name = "Ability " + suffix;
         }
 
         AbilityComponent ability = new AbilityComponent(name);

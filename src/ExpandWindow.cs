@@ -118,20 +118,20 @@ public class ExpandWindow : WindowChildComponentBase, IPointerDownHandler, IPoin
         RectTransformUtility.ScreenPointToLocalPointInRectangle(parent.Rect, data.position, data.pressEventCamera, out parent.currentCursorPos);
 
         //Get the increment and the decrement on the cursor position by getting the subtraction of prevcursorPos and currentcursorPos
-        Vector2 TrueCurPos = parent.currentCursorPos - parent.prevCursorPosition;
+        Vector2 cursorDelta = parent.currentCursorPos - parent.prevCursorPosition;
 
         //Inverts anyvalue of X and Y if its set to true
         if (invertX)
-            TrueCurPos.x = -TrueCurPos.x;
+            cursorDelta.x = -cursorDelta.x;
 
         // Local Y grows upward, so the y delta is negated below; invertY flips handles on the
         // other edge.
         if (invertY)
-            TrueCurPos.y = -TrueCurPos.y;
+            cursorDelta.y = -cursorDelta.y;
 
         // We are applying the directional value of moving to false what this will do is that it will make it so that like any corner it will lock any addition to the size
         // -   Y Axis (x Axis)     <---- This will work for an image that has an Anchor of bottom Left
-        tempSize += new Vector2(TrueCurPos.x * moveDirection.x, -TrueCurPos.y * moveDirection.y); //This will increase the size of the window gameobject by getting the Vertical/Horizontal size of the TrueCurPos then set the magnitude either -(neg) or +(posi)
+        tempSize += new Vector2(cursorDelta.x * moveDirection.x, -cursorDelta.y * moveDirection.y); //This will increase the size of the window gameobject by getting the Vertical/Horizontal size of the cursorDelta then set the magnitude either -(neg) or +(posi)
 
         // Clamp keeps the size inside the window limits; with min 100 and max 800 a drag to 900
         // stays 800.
@@ -167,10 +167,10 @@ public class ExpandWindow : WindowChildComponentBase, IPointerDownHandler, IPoin
         cursorOverrideEnabled = false;
     }
 
-    void ChangeCursor(bool t)
+    void ChangeCursor(bool showResizeCursor)
     {
         // A null texture restores the system cursor.
-        Cursor.SetCursor(t? cursorTexture : null, Vector2.zero, CursorMode.ForceSoftware);
+        Cursor.SetCursor(showResizeCursor? cursorTexture : null, Vector2.zero, CursorMode.ForceSoftware);
     }
 
     /// <summary>

@@ -59,11 +59,11 @@ public class FileLogOptions
     /// less turns size-based deletion off.
     /// </summary>
     public bool UpdateDeleteSize(string size) {
-        bool b = int.TryParse(size, out int val);
-        if (b) {
-            deleteSize = val;
+        bool parsed = int.TryParse(size, out int newSize);
+        if (parsed) {
+            deleteSize = newSize;
         }
-        return b;
+        return parsed;
     }
 
     public string GetFullPath() => LogDir + LogName;

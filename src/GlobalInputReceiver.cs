@@ -35,9 +35,9 @@ public class GlobalInputReceiver : MonoBehaviour
     }
 
     //ToggleInput is assigned to the focus changed event.  Raw input only runs while the game window or this UI's window is focused.
-    private void ToggleInput(string isDiablo) {
+    private void ToggleInput(string windowTitle) {
         // The second test is a prefix match because FocusedWindowDetector truncates titles.
-        if ((isDiablo == "Diablo IV") || isDiablo.StartsWith("QuareroUI")) {
+        if ((windowTitle == "Diablo IV") || windowTitle.StartsWith("QuareroUI")) {
             // The IsRunning guard avoids a second Start when focus moves between the two accepted
             // windows.
             if (!RawInput.IsRunning) RawInput.Start();

@@ -102,15 +102,15 @@ public class GraphicOptionController : MonoBehaviour
 
     }
 
-    private void ToggleVSync(bool t) {
-        AppSettings.instance.VSyncEnabled = t;
+    private void ToggleVSync(bool isOn) {
+        AppSettings.instance.VSyncEnabled = isOn;
         // The field shows TargetedFrameRate read back after VSync changes, in case that setting
         // altered the value.
         FPSInput.text = AppSettings.instance.TargetedFrameRate.ToString();
     }
 
-    private void ToggleAutoQuit(bool t) {
-        AppSettings.AutoQuit = t;
+    private void ToggleAutoQuit(bool isOn) {
+        AppSettings.AutoQuit = isOn;
     }
 
     //This method will not be needed at all unless texts are moved to other UI elements or are just absolutely unnecessary.

@@ -22,8 +22,8 @@ public class GridFormatterOverride : QuareroUIBase
             elementSize = value;
             layoutGroup.cellSize = new Vector2(elementSize, elementSize);
             if (children.Count == 0) {
-                layoutElement.minWidth = Mathf.Clamp(elementSize, 50, 256);    //50x50 by default for consistency
-                layoutElement.minHeight = Mathf.Clamp(elementSize, 50, 256);
+                layoutElement.minWidth = Mathf.Clamp(elementSize, 50, cMaxSize);    //50x50 by default for consistency
+                layoutElement.minHeight = Mathf.Clamp(elementSize, 50, cMaxSize);
             }
             else {
                 layoutElement.minWidth = elementSize;               //set to the actual first child size
@@ -58,17 +58,17 @@ public class GridFormatterOverride : QuareroUIBase
             enableChildAlphaOverride = value;
             // Pushes the flag to each child as it stands now. Children added later get
             // OverrideAlpha set by AddImageToGrid instead.
-            foreach (QuareroUIBase t in children) t.OverrideAlpha = value;
+            foreach (QuareroUIBase child in children) child.OverrideAlpha = value;
         }
     }
     public override bool IsInteractable {
         get => base.IsInteractable;
         set {
             base.IsInteractable = value;
-            foreach (RMImage t in children) {
+            foreach (RMImage child in children) {
                 // Children take the opposite of the grid, so either the grid or its children
                 // receive input, never both.
-                if (t is not null) t.IsInteractable = !value;
+                if (child is not null) child.IsInteractable = !value;
             }
         }
     }
@@ -164,16 +164,16 @@ public class GridFormatterOverride : QuareroUIBase
         RefreshGridLayoutGroupValues();
         FitBoxColliderToRect();
         if (children.Count == 0) { //chnges the "default" children to 50x50 so people know where the list is.
-            layoutElement.minHeight = Mathf.Clamp(elementSize, 50, 256);
-            layoutElement.minWidth = Mathf.Clamp(elementSize, 50, 256);
+            layoutElement.minHeight = Mathf.Clamp(elementSize, 50, cMaxSize);
+            layoutElement.minWidth = Mathf.Clamp(elementSize, 50, cMaxSize);
         }
     }
 
-    public void SetConstraintCount(int i) {
-        int t = transform.childCount;
+    public void SetConstraintCount(int count) {
+        int childCount = transform.childCount;
         // The upper bound is the current number of child transforms, so with 3 children a request
         // of 5 becomes 3. An empty grid allows only 1.
-        constraintCount = Mathf.Clamp(i, 1, ((t == 0) ? 1 : t));
+        constraintCount = Mathf.Clamp(count, 1, ((childCount == 0) ? 1 : childCount));
         layoutGroup.constraintCount = constraintCount;
     }
 

@@ -20,16 +20,16 @@ public class Hotkeys : SerializedMonoBehaviour
         set { state = value;
             switch (state) {
                 case HotkeyState.Active:
-                    foreach (var t in hotkeys) {
-                        foreach (var s in t.Value) s.isDisabled = false;
+                    foreach (var entry in hotkeys) {
+                        foreach (var input in entry.Value) input.isDisabled = false;
                     } break;
                 case HotkeyState.Gathering:
-                    foreach (var t in hotkeys) {
-                        foreach (var s in t.Value) s.isDisabled = true;
+                    foreach (var entry in hotkeys) {
+                        foreach (var input in entry.Value) input.isDisabled = true;
                     } break;
                 case HotkeyState.Disabled:
-                    foreach (var t in hotkeys) {
-                        foreach (var s in t.Value) s.isDisabled = true;
+                    foreach (var entry in hotkeys) {
+                        foreach (var input in entry.Value) input.isDisabled = true;
                     } break;
                 default:
                     break;
@@ -48,30 +48,30 @@ public class Hotkeys : SerializedMonoBehaviour
         Instance = this;
     }
 
-    public void AddNewHotKey(object obj, ComplexInput input) {
-        if (hotkeys.ContainsKey(obj)) {
-            List<ComplexInput> t = hotkeys[obj];
-            t.Add(input);
+    public void AddNewHotKey(object owner, ComplexInput input) {
+        if (hotkeys.ContainsKey(owner)) {
+            List<ComplexInput> ownerInputs = hotkeys[owner];
+            ownerInputs.Add(input);
         } else {
-            hotkeys.Add(obj, new List<ComplexInput> { input });
+            hotkeys.Add(owner, new List<ComplexInput> { input });
         }
     }
-    public void AddNewHotKey(object obj,  List<ComplexInput> inputs) {
-        if (hotkeys.ContainsKey(obj)) {
-            List<ComplexInput> t = hotkeys[obj];
-            t.AddRange(inputs);
+    public void AddNewHotKey(object owner,  List<ComplexInput> inputs) {
+        if (hotkeys.ContainsKey(owner)) {
+            List<ComplexInput> ownerInputs = hotkeys[owner];
+            ownerInputs.AddRange(inputs);
         } else {
             // Stores the caller's list itself, so later changes to that list show here.
-            hotkeys.Add(obj, inputs);
+            hotkeys.Add(owner, inputs);
         }
     }
 
-    public void RemoveHotKeyInput(object obj, ComplexInput input) {
+    public void RemoveHotKeyInput(object owner, ComplexInput input) {
         // Throws if the owner has no entry.
-        hotkeys[obj].Remove(input);
+        hotkeys[owner].Remove(input);
     }
-    public void RemoveHotKeyKey(object obj) {
-        hotkeys.Remove(obj);
+    public void RemoveHotKeys(object owner) {
+        hotkeys.Remove(owner);
     }
 
     public void SetNewInput(ComplexInput input) {

@@ -76,7 +76,6 @@ public class ImageReplicator : MonoBehaviour
 
         if (key == RawKey.LeftButton)
         {
-            Vector2 vec2Area = Vector2.zero;
             GetCursorPos(out Point p);
             X = (int)Math.Abs(p.X - Src.x);
             Y = (int)Math.Abs(p.Y - Src.y);
@@ -101,7 +100,6 @@ public class ImageReplicator : MonoBehaviour
     /// </summary>
     private void GetSrcPosition(RawKey key, ref Vector2 src)
     {
-        Vector2 vec2 = Vector2.zero;
         if (currentState != State.Src)
             return;
 

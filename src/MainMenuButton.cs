@@ -129,10 +129,10 @@ public class MainMenuButton : MonoBehaviour, IPointerDownHandler, IPointerUpHand
         rect = GetComponent<RectTransform>();
         rect.sizeDelta = new Vector2(size * scalar, size * scalar);
     }
-    public void SetSizeScalar(float t)
+    public void SetSizeScalar(float scalar)
     {
-        t  = Mathf.Clamp(t, .5f, 3f);
-        SizeScalar = t;
+        scalar  = Mathf.Clamp(scalar, .5f, 3f);
+        SizeScalar = scalar;
         rect.sizeDelta = new Vector2(size * SizeScalar, size * SizeScalar);
     }
 }

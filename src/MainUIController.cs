@@ -112,10 +112,10 @@ public class MainUIController : MonoBehaviour
     {
     }
     
-    public void ToggleAllUI(bool t)
+    public void ToggleAllUI(bool show)
     {
-        canvas.gameObject.SetActive(t);
-        isOverlayActive = t;
+        canvas.gameObject.SetActive(show);
+        isOverlayActive = show;
     }
 
     public void OnWindowFocusedChanged(string windowTitle)

@@ -69,8 +69,8 @@ public class MapBuilder : MonoBehaviour
     {
         // Children are copied into a list before destroying them, so the transform is not iterated
         // while it changes.
-        List<Transform> c = transform.Cast<Transform>().ToList();
-        foreach (Transform child in c)
+        List<Transform> children = transform.Cast<Transform>().ToList();
+        foreach (Transform child in children)
         {
             if (child == transform) 
                 continue;
@@ -86,8 +86,8 @@ public class MapBuilder : MonoBehaviour
         // Builds RowCount rows, each initialised with its index before Build.
         for (int i = 0; i < RowCount; i++)
         {
-            var IR = Instantiate(rowGameObjectPrefab, transform).GetComponent<ImageRow>().Init(this, i);
-            IR.Build();
+            var row = Instantiate(rowGameObjectPrefab, transform).GetComponent<ImageRow>().Init(this, i);
+            row.Build();
         }
 
     }

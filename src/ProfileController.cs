@@ -33,7 +33,7 @@ public class ProfileController : MonoBehaviour
     public void LoadProfileFileNames()
     {
         // Returns full paths for every file in the folder, not only save files.
-        profileNames = Directory.GetFiles(Application.persistentDataPath, "*").ToList<string>();
+        profileNames = Directory.GetFiles(Application.persistentDataPath, "*").ToList();
         profiles.Clear();
         if(profileNames.Count == 0)
         {
@@ -65,8 +65,8 @@ public class ProfileController : MonoBehaviour
 
     public void CopyProfile()
     {
-        string DataPath = Path.Combine(Application.persistentDataPath, ES3AutoSaveMgr.Current.settings.path);
-        File.Copy(DataPath, Path.Combine(Application.persistentDataPath, NewProfileName()));
+        string currentPath = Path.Combine(Application.persistentDataPath, ES3AutoSaveMgr.Current.settings.path);
+        File.Copy(currentPath, Path.Combine(Application.persistentDataPath, NewProfileName()));
         LoadProfileFileNames();
     }
 

@@ -267,18 +267,18 @@ public abstract class QuareroUIBase : MonoBehaviour, IPointerDownHandler, IPoint
         else
         {
             rect.position = checkPoint;
-            Vector3 Final = rect.position;
-            Vector3 RectSize = rect.sizeDelta;
+            Vector3 finalPosition = rect.position;
+            Vector3 rectSize = rect.sizeDelta;
 
-            Vector3 Bottom_Left = Camera.main.ScreenToWorldPoint(new Vector3(0,0,0));
-            Vector3 Top_Right = Camera.main.ScreenToWorldPoint(new Vector3(Screen.width, Screen.height, 0));
+            Vector3 bottomLeft = Camera.main.ScreenToWorldPoint(new Vector3(0,0,0));
+            Vector3 topRight = Camera.main.ScreenToWorldPoint(new Vector3(Screen.width, Screen.height, 0));
 
             // The half size margin keeps a center-pivot rect fully on screen; with width 1920 and
             // rect width 100, x stays within 50 to 1870.
-            Final.x = Mathf.Clamp(Final.x, Bottom_Left.x + RectSize.x * .5f, Top_Right.x - RectSize.x * .5f);
-            Final.y = Mathf.Clamp(Final.y, Bottom_Left.y + RectSize.y * .5f, Top_Right.y - RectSize.y * .5f);
+            finalPosition.x = Mathf.Clamp(finalPosition.x, bottomLeft.x + rectSize.x * .5f, topRight.x - rectSize.x * .5f);
+            finalPosition.y = Mathf.Clamp(finalPosition.y, bottomLeft.y + rectSize.y * .5f, topRight.y - rectSize.y * .5f);
 
-            rect.position = Final;
+            rect.position = finalPosition;
         }
     }
 

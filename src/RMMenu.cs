@@ -132,9 +132,9 @@ public class RMMenu : MonoBehaviour
     public void SetHeaderText(string value)
     {
         if (!string.IsNullOrEmpty(value))
-            (headerText as TMP_Text).text = headerPrefix + " - " + value;
+            headerText.text = headerPrefix + " - " + value;
         else
-            (headerText as TMP_Text).text = headerPrefix;
+            headerText.text = headerPrefix;
     }
 
     private void EnablePanel(int i)

@@ -45,7 +45,7 @@ public class ReplicatorComponentInspector : BaseComponentInspector
         if (ToggleReplicateButton != null)
         {
             ToggleReplicateButton.onClick.RemoveAllListeners();
-            ToggleReplicateButton.onClick.AddListener(() => ToggleReplciate());
+            ToggleReplicateButton.onClick.AddListener(() => ToggleReplicate());
         }
 
 
@@ -116,24 +116,24 @@ public class ReplicatorComponentInspector : BaseComponentInspector
     public void ValidateXPixelInput()
     {
         // Empty or non-numeric text is skipped.
-        if (int.TryParse(XPixel.text, out int Xvalue))
+        if (int.TryParse(XPixel.text, out int xValue))
         {
             // Keeps the whole capture square inside the screen: width 1920 and size 75 allow X up
             // to 1845.
-            if (Xvalue > Screen.width - (int)captureSlider.value)
+            if (xValue > Screen.width - (int)captureSlider.value)
             {
-                Xvalue = (Screen.width - (int) captureSlider.value);
-                XPixel.text = Xvalue.ToString();
+                xValue = (Screen.width - (int) captureSlider.value);
+                XPixel.text = xValue.ToString();
             }
             // Upper bound is applied before the lower bound, so a capture larger than the screen
             // ends at 0.
-            if (Xvalue < 0)
+            if (xValue < 0)
             {
-                Xvalue = 0;
-                XPixel.text = Xvalue.ToString();
+                xValue = 0;
+                XPixel.text = xValue.ToString();
             }
 
-            replicator.Src.x = Xvalue;
+            replicator.Src.x = xValue;
         }
     }
 
@@ -152,21 +152,21 @@ public class ReplicatorComponentInspector : BaseComponentInspector
 
     public void ValidateYPixelInput()
     {
-        if (int.TryParse(YPixel.text, out int Yvalue))
+        if (int.TryParse(YPixel.text, out int yValue))
         {
             // Same bound as X using screen height: 1080 and size 75 allow Y up to 1005.
-            if (Yvalue > Screen.height - (int)captureSlider.value)
+            if (yValue > Screen.height - (int)captureSlider.value)
             {
-                Yvalue = (Screen.height - (int)captureSlider.value);
-                YPixel.text = Yvalue.ToString();
+                yValue = (Screen.height - (int)captureSlider.value);
+                YPixel.text = yValue.ToString();
             }
-            if (Yvalue < 0)
+            if (yValue < 0)
             {
-                Yvalue = 0;
-                YPixel.text = Yvalue.ToString();
+                yValue = 0;
+                YPixel.text = yValue.ToString();
             }
 
-            replicator.Src.y = Yvalue;
+            replicator.Src.y = yValue;
         }
     }
 
@@ -213,8 +213,8 @@ public class ReplicatorComponentInspector : BaseComponentInspector
         {
             // Pulses the red channel between 110 and 215 while waiting; speed sets the rate.
             float t = Mathf.PingPong(Time.time * speed, 1);
-            float n = Mathf.Lerp(110f, 215f, t);
-            SetPixelAtPointerButton.image.color = new Color32((byte)n, 0, 0, 255);
+            float red = Mathf.Lerp(110f, 215f, t);
+            SetPixelAtPointerButton.image.color = new Color32((byte)red, 0, 0, 255);
         }
     }
 
@@ -229,7 +229,7 @@ public class ReplicatorComponentInspector : BaseComponentInspector
         }
     }
 
-    public void ToggleReplciate()
+    public void ToggleReplicate()
     {
         if (replicator.currentState == ImageReplicator.State.Replicate)
         {
@@ -267,27 +267,27 @@ public class ReplicatorComponentInspector : BaseComponentInspector
     public override void Cleanup()
     {
         Debug.Log("Cleanup");
-        AbilityComponentInspector aComponent = GetComponentInParent<AbilityComponentInspector>();
+        AbilityComponentInspector abilityInspector = GetComponentInParent<AbilityComponentInspector>();
 
         if (myComponent != null)
         {
             // Assumes the owner is an AbilityComponent; any other type gives null here.
             AbilityComponent abilityCom = myComponent as AbilityComponent;
             abilityCom.replicator = null;
-            if (aComponent != null)
-                aComponent.ShowReplicatorButton();
+            if (abilityInspector != null)
+                abilityInspector.ShowReplicatorButton();
         }
 
         MainUIController.Instance.DestroyImageReplicator(replicator);
 
-        if (aComponent != null)
-            aComponent.RemoveSubComponent(this);
+        if (abilityInspector != null)
+            abilityInspector.RemoveSubComponent(this);
 
         // Base cleanup runs after this is removed from the parent so the layout rebuild sees the
         // final set.
         base.Cleanup();
 
-        if (aComponent != null)
-            LayoutRebuilder.ForceRebuildLayoutImmediate(aComponent.transform as RectTransform);
+        if (abilityInspector != null)
+            LayoutRebuilder.ForceRebuildLayoutImmediate(abilityInspector.transform as RectTransform);
     }
 }
