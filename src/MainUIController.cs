@@ -237,7 +237,7 @@ public class MainUIController : MonoBehaviour
     /// ReactivateChildColliders turns back on only those that were on. The two lists must stay the
     /// same length.
     /// </summary>
-    public void DeactiveAllChildrenColliders()
+    public void DeactivateAllChildrenColliders()
     {
         childColliders = gameObject.GetComponentsInChildren<Collider2D>().ToList();
         initialActiveStates.Clear();
@@ -256,7 +256,7 @@ public class MainUIController : MonoBehaviour
     }
 
     /// <summary>
-    /// Uses the colliders captured by the last DeactiveAllChildrenColliders. If that has never run,
+    /// Uses the colliders captured by the last DeactivateAllChildrenColliders. If that has never run,
     /// the list is empty and nothing happens.
     /// </summary>
     public void ReactivateChildColliders()

@@ -186,7 +186,7 @@ public class ReplicatorComponentInspector : BaseComponentInspector
             return;
         // Colliders are switched off so the next click reaches the replicator instead of overlay
         // elements.
-        MainUIController.Instance.DeactiveAllChildrenColliders();
+        MainUIController.Instance.DeactivateAllChildrenColliders();
         SetPixelAtPointerButton.image.color = new Color32(215, 0, 0, 255);
         SetPixelAtPointerText.text = "Click to Set Pixel";
         replicator.BeginSetup();
